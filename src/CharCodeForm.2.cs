@@ -1,0 +1,1217 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace App.Presets {
+    public partial class CharCodeForm : Form {
+
+        /// <summary>
+        /// Keyed by absolute address, the decimal form of the address in each "_L" line, holding
+        /// the byte to write there. AppendCodeListings prints one line per key, so a later write to
+        /// the same key replaces the earlier one.
+        /// </summary>
+        private Dictionary<int, int> fielderCodes = new Dictionary<int, int>();
+
+        /// <summary>
+        /// Same layout as fielderCodes, printed as the separate pitcher listing.
+        /// </summary>
+        private Dictionary<int, int> pitcherCodes = new Dictionary<int, int>();
+
+        /// <summary>
+        /// BuildFielderCodes looks up every name character here. A character with no entry throws
+        /// KeyNotFoundException and stops generation.
+        /// </summary>
+        private Dictionary<char, int> charNibbleMap = new Dictionary<char, int>();
+
+        /// <summary>
+        /// Keys 1–130 map to distinct values in 0–130, and 127 is never produced. Key 0 maps to -1,
+        /// outside that range.
+        /// </summary>
+        private Dictionary<int, int> pitcherSlotMap = new Dictionary<int, int>();
+
+        /// <summary>
+        /// Keys 1–126 map to each value 0–125 exactly once. Key 0 maps to -1, outside that range.
+        /// </summary>
+        private Dictionary<int, int> fielderSlotMap = new Dictionary<int, int>();
+
+        public CharCodeForm() {
+            InitializeComponent();
+            jr.Checked = true;
+            BuildCharCodeTable();
+            InitSlotMaps();
+            ResetFielderControls();
+            ResetPitcherControls();
+            ResetDefaultValues();
+        }
+
+        private void InitSlotMaps() {
+            fielderSlotMap[0] = -1;
+            fielderSlotMap[1] = 0;
+            fielderSlotMap[2] = 1;
+            fielderSlotMap[3] = 2;
+            fielderSlotMap[4] = 3;
+            fielderSlotMap[5] = 4;
+            fielderSlotMap[6] = 5;
+            fielderSlotMap[7] = 16;
+            fielderSlotMap[8] = 17;
+            fielderSlotMap[9] = 18;
+            fielderSlotMap[10] = 19;
+            fielderSlotMap[11] = 20;
+            fielderSlotMap[12] = 21;
+            fielderSlotMap[13] = 32;
+            fielderSlotMap[14] = 36;
+            fielderSlotMap[15] = 37;
+            fielderSlotMap[16] = 38;
+            fielderSlotMap[17] = 40;
+            fielderSlotMap[18] = 41;
+            fielderSlotMap[19] = 42;
+            fielderSlotMap[20] = 43;
+            fielderSlotMap[21] = 44;
+            fielderSlotMap[22] = 45;
+            fielderSlotMap[23] = 47;
+            fielderSlotMap[24] = 48;
+            fielderSlotMap[25] = 49;
+            fielderSlotMap[26] = 50;
+            fielderSlotMap[27] = 52;
+            fielderSlotMap[28] = 54;
+            fielderSlotMap[29] = 55;
+            fielderSlotMap[30] = 56;
+            fielderSlotMap[31] = 57;
+            fielderSlotMap[32] = 58;
+            fielderSlotMap[33] = 60;
+            fielderSlotMap[34] = 63;
+            fielderSlotMap[35] = 64;
+            fielderSlotMap[36] = 65;
+            fielderSlotMap[37] = 67;
+            fielderSlotMap[38] = 69;
+            fielderSlotMap[39] = 70;
+            fielderSlotMap[40] = 71;
+            fielderSlotMap[41] = 73;
+            fielderSlotMap[42] = 75;
+            fielderSlotMap[43] = 76;
+            fielderSlotMap[44] = 80;
+            fielderSlotMap[45] = 81;
+            fielderSlotMap[46] = 83;
+            fielderSlotMap[47] = 85;
+            fielderSlotMap[48] = 88;
+            fielderSlotMap[49] = 89;
+            fielderSlotMap[50] = 90;
+            fielderSlotMap[51] = 91;
+            fielderSlotMap[52] = 92;
+            fielderSlotMap[53] = 93;
+            fielderSlotMap[54] = 95;
+            fielderSlotMap[55] = 96;
+            fielderSlotMap[56] = 98;
+            fielderSlotMap[57] = 99;
+            fielderSlotMap[58] = 100;
+            fielderSlotMap[59] = 101;
+            fielderSlotMap[60] = 103;
+            fielderSlotMap[61] = 107;
+            fielderSlotMap[62] = 110;
+            fielderSlotMap[63] = 111;
+            fielderSlotMap[64] = 113;
+            fielderSlotMap[65] = 114;
+            fielderSlotMap[66] = 119;
+            fielderSlotMap[67] = 121;
+            fielderSlotMap[68] = 123;
+            fielderSlotMap[69] = 124;
+            fielderSlotMap[70] = 125;
+            fielderSlotMap[71] = 6;
+            fielderSlotMap[72] = 7;
+            fielderSlotMap[73] = 8;
+            fielderSlotMap[74] = 9;
+            fielderSlotMap[75] = 10;
+            fielderSlotMap[76] = 11;
+            fielderSlotMap[77] = 22;
+            fielderSlotMap[78] = 23;
+            fielderSlotMap[79] = 24;
+            fielderSlotMap[80] = 25;
+            fielderSlotMap[81] = 26;
+            fielderSlotMap[82] = 27;
+            fielderSlotMap[83] = 33;
+            fielderSlotMap[84] = 34;
+            fielderSlotMap[85] = 35;
+            fielderSlotMap[86] = 39;
+            fielderSlotMap[87] = 51;
+            fielderSlotMap[88] = 53;
+            fielderSlotMap[89] = 59;
+            fielderSlotMap[90] = 61;
+            fielderSlotMap[91] = 62;
+            fielderSlotMap[92] = 66;
+            fielderSlotMap[93] = 68;
+            fielderSlotMap[94] = 72;
+            fielderSlotMap[95] = 74;
+            fielderSlotMap[96] = 79;
+            fielderSlotMap[97] = 82;
+            fielderSlotMap[98] = 84;
+            fielderSlotMap[99] = 87;
+            fielderSlotMap[100] = 94;
+            fielderSlotMap[101] = 102;
+            fielderSlotMap[102] = 104;
+            fielderSlotMap[103] = 106;
+            fielderSlotMap[104] = 122;
+            fielderSlotMap[105] = 105;
+            fielderSlotMap[106] = 12;
+            fielderSlotMap[107] = 13;
+            fielderSlotMap[108] = 28;
+            fielderSlotMap[109] = 29;
+            fielderSlotMap[110] = 115;
+            fielderSlotMap[111] = 116;
+            fielderSlotMap[112] = 117;
+            fielderSlotMap[113] = 118;
+            fielderSlotMap[114] = 14;
+            fielderSlotMap[115] = 30;
+            fielderSlotMap[116] = 15;
+            fielderSlotMap[117] = 31;
+            fielderSlotMap[118] = 108;
+            fielderSlotMap[119] = 46;
+            fielderSlotMap[120] = 77;
+            fielderSlotMap[121] = 78;
+            fielderSlotMap[122] = 86;
+            fielderSlotMap[123] = 97;
+            fielderSlotMap[124] = 109;
+            fielderSlotMap[125] = 112;
+            fielderSlotMap[126] = 120;
+
+            pitcherSlotMap[0] = -1;
+            pitcherSlotMap[1] = 0;
+            pitcherSlotMap[2] = 1;
+            pitcherSlotMap[3] = 2;
+            pitcherSlotMap[4] = 15;
+            pitcherSlotMap[5] = 16;
+            pitcherSlotMap[6] = 17;
+            pitcherSlotMap[7] = 21;
+            pitcherSlotMap[8] = 26;
+            pitcherSlotMap[9] = 27;
+            pitcherSlotMap[10] = 33;
+            pitcherSlotMap[11] = 39;
+            pitcherSlotMap[12] = 40;
+            pitcherSlotMap[13] = 41;
+            pitcherSlotMap[14] = 42;
+            pitcherSlotMap[15] = 43;
+            pitcherSlotMap[16] = 44;
+            pitcherSlotMap[17] = 45;
+            pitcherSlotMap[18] = 46;
+            pitcherSlotMap[19] = 47;
+            pitcherSlotMap[20] = 48;
+            pitcherSlotMap[21] = 50;
+            pitcherSlotMap[22] = 52;
+            pitcherSlotMap[23] = 53;
+            pitcherSlotMap[24] = 54;
+            pitcherSlotMap[25] = 55;
+            pitcherSlotMap[26] = 56;
+            pitcherSlotMap[27] = 59;
+            pitcherSlotMap[28] = 60;
+            pitcherSlotMap[29] = 62;
+            pitcherSlotMap[30] = 64;
+            pitcherSlotMap[31] = 65;
+            pitcherSlotMap[32] = 66;
+            pitcherSlotMap[33] = 67;
+            pitcherSlotMap[34] = 72;
+            pitcherSlotMap[35] = 74;
+            pitcherSlotMap[36] = 76;
+            pitcherSlotMap[37] = 77;
+            pitcherSlotMap[38] = 78;
+            pitcherSlotMap[39] = 91;
+            pitcherSlotMap[40] = 92;
+            pitcherSlotMap[41] = 93;
+            pitcherSlotMap[42] = 95;
+            pitcherSlotMap[43] = 96;
+            pitcherSlotMap[44] = 100;
+            pitcherSlotMap[45] = 102;
+            pitcherSlotMap[46] = 106;
+            pitcherSlotMap[47] = 107;
+            pitcherSlotMap[48] = 111;
+            pitcherSlotMap[49] = 113;
+            pitcherSlotMap[50] = 114;
+            pitcherSlotMap[51] = 115;
+            pitcherSlotMap[52] = 116;
+            pitcherSlotMap[53] = 117;
+            pitcherSlotMap[54] = 118;
+            pitcherSlotMap[55] = 119;
+            pitcherSlotMap[56] = 121;
+            pitcherSlotMap[57] = 122;
+            pitcherSlotMap[58] = 123;
+            pitcherSlotMap[59] = 124;
+            pitcherSlotMap[60] = 126;
+            pitcherSlotMap[61] = 3;
+            pitcherSlotMap[62] = 4;
+            pitcherSlotMap[63] = 5;
+            pitcherSlotMap[64] = 18;
+            pitcherSlotMap[65] = 19;
+            pitcherSlotMap[66] = 20;
+            pitcherSlotMap[67] = 22;
+            pitcherSlotMap[68] = 28;
+            pitcherSlotMap[69] = 29;
+            pitcherSlotMap[70] = 30;
+            pitcherSlotMap[71] = 31;
+            pitcherSlotMap[72] = 32;
+            pitcherSlotMap[73] = 34;
+            pitcherSlotMap[74] = 35;
+            pitcherSlotMap[75] = 36;
+            pitcherSlotMap[76] = 37;
+            pitcherSlotMap[77] = 38;
+            pitcherSlotMap[78] = 49;
+            pitcherSlotMap[79] = 61;
+            pitcherSlotMap[80] = 63;
+            pitcherSlotMap[81] = 68;
+            pitcherSlotMap[82] = 69;
+            pitcherSlotMap[83] = 70;
+            pitcherSlotMap[84] = 71;
+            pitcherSlotMap[85] = 79;
+            pitcherSlotMap[86] = 82;
+            pitcherSlotMap[87] = 83;
+            pitcherSlotMap[88] = 84;
+            pitcherSlotMap[89] = 85;
+            pitcherSlotMap[90] = 86;
+            pitcherSlotMap[91] = 87;
+            pitcherSlotMap[92] = 88;
+            pitcherSlotMap[93] = 89;
+            pitcherSlotMap[94] = 90;
+            pitcherSlotMap[95] = 94;
+            pitcherSlotMap[96] = 97;
+            pitcherSlotMap[97] = 101;
+            pitcherSlotMap[98] = 105;
+            pitcherSlotMap[99] = 110;
+            pitcherSlotMap[100] = 112;
+            pitcherSlotMap[101] = 120;
+            pitcherSlotMap[102] = 128;
+            pitcherSlotMap[103] = 129;
+            pitcherSlotMap[104] = 130;
+            pitcherSlotMap[105] = 6;
+            pitcherSlotMap[106] = 7;
+            pitcherSlotMap[107] = 8;
+            pitcherSlotMap[108] = 9;
+            pitcherSlotMap[109] = 10;
+            pitcherSlotMap[110] = 11;
+            pitcherSlotMap[111] = 23;
+            pitcherSlotMap[112] = 24;
+            pitcherSlotMap[113] = 51;
+            pitcherSlotMap[114] = 57;
+            pitcherSlotMap[115] = 73;
+            pitcherSlotMap[116] = 75;
+            pitcherSlotMap[117] = 80;
+            pitcherSlotMap[118] = 81;
+            pitcherSlotMap[119] = 98;
+            pitcherSlotMap[120] = 99;
+            pitcherSlotMap[121] = 103;
+            pitcherSlotMap[122] = 104;
+            pitcherSlotMap[123] = 108;
+            pitcherSlotMap[124] = 109;
+            pitcherSlotMap[125] = 125;
+            pitcherSlotMap[126] = 12;
+            pitcherSlotMap[127] = 13;
+            pitcherSlotMap[128] = 14;
+            pitcherSlotMap[129] = 25;
+            pitcherSlotMap[130] = 58;
+        }
+
+        /// <summary>
+        /// Every listed control returns to index 0 except hv, which starts at 4.
+        /// </summary>
+        public void ResetFielderControls() {
+            hj.Clear();
+            db.Clear();
+            cy.SelectedIndex = 0;
+            gg.SelectedIndex = 0;
+            hp.SelectedIndex = 0;
+            hn.SelectedIndex = 0;
+            hl.SelectedIndex = 0;
+            ht.SelectedIndex = 0;
+            hr.SelectedIndex = 0;
+            hv.SelectedIndex = 4;
+            hz.SelectedIndex = 0;
+            hx.SelectedIndex = 0;
+            ii.SelectedIndex = 0;
+            ig.SelectedIndex = 0;
+            id.SelectedIndex = 0;
+            ib.SelectedIndex = 0;
+            ir.SelectedIndex = 0;
+            ip.SelectedIndex = 0;
+            im.SelectedIndex = 0;
+            ik.SelectedIndex = 0;
+            jh.SelectedIndex = 0;
+            jy.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// p starts at "0", which UpdatePitchValueGrade grades G. az, ax and ka start at index 2,
+        /// and ay, aw, au, aq and ap start at 1.
+        /// </summary>
+        public void ResetPitcherControls() {
+            bo.SelectedIndex = 0;
+            bn.SelectedIndex = 0;
+            p.Text = "0";
+            bm.SelectedIndex = 0;
+            bl.SelectedIndex = 0;
+            bk.SelectedIndex = 0;
+            bj.SelectedIndex = 0;
+            v.SelectedIndex = 0;
+            w.SelectedIndex = 0;
+            jc.SelectedIndex = 0;
+            ja.SelectedIndex = 0;
+            iy.SelectedIndex = 0;
+            iw.SelectedIndex = 0;
+            iu.SelectedIndex = 0;
+            az.SelectedIndex = 2;
+            ay.SelectedIndex = 1;
+            ax.SelectedIndex = 2;
+            ka.SelectedIndex = 2;
+            aw.SelectedIndex = 1;
+            av.SelectedIndex = 0;
+            au.SelectedIndex = 1;
+            aq.SelectedIndex = 1;
+            ap.SelectedIndex = 1;
+            bc.SelectedIndex = 0;
+            hd.SelectedIndex = 0;
+            he.SelectedIndex = 0;
+            bb.SelectedIndex = 0;
+            hf.SelectedIndex = 0;
+            ba.SelectedIndex = 0;
+            cn.SelectedIndex = 0;
+            cm.SelectedIndex = 0;
+            cl.SelectedIndex = 0;
+            ck.SelectedIndex = 0;
+            cj.SelectedIndex = 0;
+            cr.SelectedIndex = 0;
+            cv.SelectedIndex = 0;
+            de.SelectedIndex = 0;
+            ao.Checked = false;
+            am.Checked = false;
+            ac.Checked = false;
+            ag.Checked = false;
+            x.Checked = false;
+            aa.Checked = false;
+            al.Checked = false;
+            ad.Checked = false;
+            ah.Checked = false;
+            ai.Checked = false;
+            y.Checked = false;
+            ab.Checked = false;
+            ae.Checked = false;
+            ai.Checked = false;
+            an.Checked = false;
+            ak.Checked = false;
+            af.Checked = false;
+            aj.Checked = false;
+            z.Checked = false;
+            ci.Checked = false;
+            ch.Checked = false;
+            cg.Checked = false;
+            cf.Checked = false;
+            cq.Checked = false;
+            cp.Checked = false;
+            co.Checked = false;
+            cs.Checked = false;
+            cu.Checked = false;
+            ct.Checked = false;
+            dd.Checked = false;
+            dc.Checked = false;
+            jg.Checked = false;
+            jf.Checked = false;
+            bu.Text = "-";
+            bt.Text = "-.---";
+            bs.Text = "-";
+            kh.Checked = false;
+            kg.Checked = false;
+            kf.Checked = false;
+            ke.Checked = false;
+        }
+
+        /// <summary>
+        /// di and dm start at "0", which UpdateSpeedGrade and UpdatePowerGrade grade G.
+        /// </summary>
+        public void ResetDefaultValues() {
+            ea.Checked = true;
+            dn.Text = "120";
+            di.Text = "0";
+            dm.Text = "0";
+            jk.SelectedIndex = 0;
+            ey.SelectedIndex = 1;
+            ex.SelectedIndex = 1;
+            ew.SelectedIndex = 1;
+            ev.SelectedIndex = 1;
+            eu.SelectedIndex = 1;
+            et.SelectedIndex = 1;
+            es.SelectedIndex = 1;
+            er.SelectedIndex = 1;
+            eq.SelectedIndex = 1;
+            ep.SelectedIndex = 1;
+            dt.SelectedIndex = 0;
+            ds.SelectedIndex = 0;
+            dr.SelectedIndex = 0;
+            dq.SelectedIndex = 0;
+            dp.SelectedIndex = 0;
+            dy.SelectedIndex = 0;
+            dx.SelectedIndex = 0;
+            dw.SelectedIndex = 0;
+            dv.SelectedIndex = 0;
+            du.SelectedIndex = 0;
+            eh.Text = "--.--";
+            eo.SelectedIndex = 0;
+            gb.SelectedIndex = 0;
+            gd.SelectedIndex = 0;
+            gc.SelectedIndex = 0;
+            ge.SelectedIndex = 0;
+            ft.SelectedIndex = 0;
+            fs.SelectedIndex = 0;
+            fy.SelectedIndex = 0;
+            eb.SelectedIndex = 0;
+            ed.SelectedIndex = 0;
+            fz.SelectedIndex = 0;
+            gp.SelectedIndex = 0;
+            go.SelectedIndex = 0;
+            gn.SelectedIndex = 0;
+            gm.SelectedIndex = 0;
+            gl.SelectedIndex = 0;
+            gk.SelectedIndex = 0;
+            gj.SelectedIndex = 0;
+            gi.SelectedIndex = 0;
+            gh.SelectedIndex = 0;
+            gt.SelectedIndex = 15;
+            gs.SelectedIndex = 0;
+            gr.SelectedIndex = 4;
+            gq.SelectedIndex = 3;
+            gu.SelectedIndex = 0;
+            fn.Checked = false;
+            ez.Checked = false;
+            fc.Checked = false;
+            fp.Checked = false;
+            fm.Checked = false;
+            ff.Checked = false;
+            fh.Checked = false;
+            fa.Checked = false;
+            fd.Checked = false;
+            fl.Checked = false;
+            fi.Checked = false;
+            fq.Checked = false;
+            fe.Checked = false;
+            fo.Checked = false;
+            fk.Checked = false;
+            fg.Checked = false;
+            fj.Checked = false;
+            fb.Checked = false;
+            fv.Checked = false;
+            fu.Checked = false;
+            eo.SelectedIndex = 0;
+            gb.SelectedIndex = 0;
+            gd.SelectedIndex = 0;
+            gc.SelectedIndex = 0;
+            ge.SelectedIndex = 0;
+            jz.SelectedIndex = 0;
+            kd.Checked = false;
+        }
+
+        private void HandleNoOp(object sender, EventArgs e) {
+        }
+
+        /// <summary>
+        /// SelectedIndex is shifted by one so the first entry counts as 1. Each grade covers two
+        /// steps: 1–3 G, 4–5 F, 6–7 E, 8–9 D, 10–11 C, 12–13 B, and 14 and up A. With nothing
+        /// selected (-1) the value is 0, which grades G.
+        /// </summary>
+        private void UpdateBattingGradeLabel(object sender, EventArgs e) {
+            int NormalChemistry = bn.SelectedIndex + 1;
+            if (NormalChemistry >= 14) {
+                bi.Text = "A";
+            }
+            else if (NormalChemistry >= 12) {
+                bi.Text = "B";
+            }
+            else if (NormalChemistry >= 10) {
+                bi.Text = "C";
+            }
+            else if (NormalChemistry >= 8) {
+                bi.Text = "D";
+            }
+            else if (NormalChemistry >= 6) {
+                bi.Text = "E";
+            }
+            else if (NormalChemistry >= 4) {
+                bi.Text = "F";
+            }
+            else {
+                bi.Text = "G";
+            }
+        }
+        /// <summary>
+        /// Text that Int32.Parse rejects (empty, non-numeric, or too large for Int32) leaves the
+        /// value at 0, which grades G. The bands are 140+ A, 110–139 B, 95–109 C, 80–94 D, 65–79 E,
+        /// 30–64 F, and below 30 G, negatives included.
+        /// </summary>
+        private void UpdatePitchValueGrade(object sender, EventArgs e) {
+            int EchoVal = 0;
+            try {
+                EchoVal = Int32.Parse(p.Text);
+            }
+            catch { }
+            if (EchoVal >= 140) {
+                bh.Text = "A";
+            }
+            else if (EchoVal >= 110) {
+                bh.Text = "B";
+            }
+            else if (EchoVal >= 95) {
+                bh.Text = "C";
+            }
+            else if (EchoVal >= 80) {
+                bh.Text = "D";
+            }
+            else if (EchoVal >= 65) {
+                bh.Text = "E";
+            }
+            else if (EchoVal >= 30) {
+                bh.Text = "F";
+            }
+            else {
+                bh.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// Same scale as UpdateBattingGradeLabel, read from bm and shown in bg.
+        /// </summary>
+        private void UpdateSecondBattingGradeLabel(object sender, EventArgs e) {
+            int PlateClickAtack = bm.SelectedIndex + 1;
+            if (PlateClickAtack >= 14) {
+                bg.Text = "A";
+            }
+            else if (PlateClickAtack >= 12) {
+                bg.Text = "B";
+            }
+            else if (PlateClickAtack >= 10) {
+                bg.Text = "C";
+            }
+            else if (PlateClickAtack >= 8) {
+                bg.Text = "D";
+            }
+            else if (PlateClickAtack >= 6) {
+                bg.Text = "E";
+            }
+            else if (PlateClickAtack >= 4) {
+                bg.Text = "F";
+            }
+            else {
+                bg.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// Same scale as UpdateBattingGradeLabel, read from bl and shown in bf.
+        /// </summary>
+        private void UpdateThirdBattingGradeLabel(object sender, EventArgs e) {
+            int PlateClickDuration = bl.SelectedIndex + 1;
+            if (PlateClickDuration >= 14) {
+                bf.Text = "A";
+            }
+            else if (PlateClickDuration >= 12) {
+                bf.Text = "B";
+            }
+            else if (PlateClickDuration >= 10) {
+                bf.Text = "C";
+            }
+            else if (PlateClickDuration >= 8) {
+                bf.Text = "D";
+            }
+            else if (PlateClickDuration >= 6) {
+                bf.Text = "E";
+            }
+            else if (PlateClickDuration >= 4) {
+                bf.Text = "F";
+            }
+            else {
+                bf.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// Same scale as UpdateBattingGradeLabel, read from bk and shown in be.
+        /// </summary>
+        private void UpdateFourthBattingGradeLabel(object sender, EventArgs e) {
+            int BowAtack = bk.SelectedIndex + 1;
+            if (BowAtack >= 14) {
+                be.Text = "A";
+            }
+            else if (BowAtack >= 12) {
+                be.Text = "B";
+            }
+            else if (BowAtack >= 10) {
+                be.Text = "C";
+            }
+            else if (BowAtack >= 8) {
+                be.Text = "D";
+            }
+            else if (BowAtack >= 6) {
+                be.Text = "E";
+            }
+            else if (BowAtack >= 4) {
+                be.Text = "F";
+            }
+            else {
+                be.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// Same scale as UpdateBattingGradeLabel, read from bj and shown in bd.
+        /// </summary>
+        private void UpdateFifthBattingGradeLabel(object sender, EventArgs e) {
+            int BowDuration = bj.SelectedIndex + 1;
+            if (BowDuration >= 14) {
+                bd.Text = "A";
+            }
+            else if (BowDuration >= 12) {
+                bd.Text = "B";
+            }
+            else if (BowDuration >= 10) {
+                bd.Text = "C";
+            }
+            else if (BowDuration >= 8) {
+                bd.Text = "D";
+            }
+            else if (BowDuration >= 6) {
+                bd.Text = "E";
+            }
+            else if (BowDuration >= 4) {
+                bd.Text = "F";
+            }
+            else {
+                bd.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// The bands are 180+ A, 155–179 B, 135–154 C, 120–134 D, 110–119 E, 100–109 F, and under
+        /// 100 G. Text that cannot be parsed counts as 0.
+        /// </summary>
+        private void UpdateSpeedGrade(object sender, EventArgs e) {
+            int BatterBatanormalAfterVal = 0;
+            try {
+                BatterBatanormalAfterVal = Int32.Parse(di.Text);
+            }
+            catch { }
+            if (BatterBatanormalAfterVal >= 180) {
+                dh.Text = "A";
+            }
+            else if (BatterBatanormalAfterVal >= 155) {
+                dh.Text = "B";
+            }
+            else if (BatterBatanormalAfterVal >= 135) {
+                dh.Text = "C";
+            }
+            else if (BatterBatanormalAfterVal >= 120) {
+                dh.Text = "D";
+            }
+            else if (BatterBatanormalAfterVal >= 110) {
+                dh.Text = "E";
+            }
+            else if (BatterBatanormalAfterVal >= 100) {
+                dh.Text = "F";
+            }
+            else {
+                dh.Text = "G";
+            }
+        }
+
+        /// <summary>
+        /// The bands are 150+ A, 110–149 B, 80–109 C, 60–79 D, 30–59 E, 15–29 F, and under 15 G.
+        /// Text that cannot be parsed counts as 0.
+        /// </summary>
+        private void UpdatePowerGrade(object sender, EventArgs e) {
+            int BatterCheckSwingVal = 0;
+            try {
+                BatterCheckSwingVal = Int32.Parse(dm.Text);
+            }
+            catch { }
+            if (BatterCheckSwingVal >= 150) {
+                dg.Text = "A";
+            }
+            else if (BatterCheckSwingVal >= 110) {
+                dg.Text = "B";
+            }
+            else if (BatterCheckSwingVal >= 80) {
+                dg.Text = "C";
+            }
+            else if (BatterCheckSwingVal >= 60) {
+                dg.Text = "D";
+            }
+            else if (BatterCheckSwingVal >= 30) {
+                dg.Text = "E";
+            }
+            else if (BatterCheckSwingVal >= 15) {
+                dg.Text = "F";
+            }
+            else {
+                dg.Text = "G";
+            }
+        }
+
+        private void OnGenerateClicked(object sender, EventArgs e) {
+
+            cx.Clear();
+            // Both dictionaries are emptied first so addresses from an earlier click do not carry
+            // into this listing.
+            fielderCodes.Clear();
+            pitcherCodes.Clear();
+
+            // The builders run in this fixed order and write into the shared dictionaries by key.
+            // If two of them set the same address, the later one's value is the one printed.
+            BuildFielderCodes();
+            BuildFielderCommands();
+            BuildGaugeCommands();
+            BuildPitcherFlagCommands();
+            BuildPitcher1Commands();
+            BuildRatioCommands();
+            BuildBatterFlagCommands();
+            BuildPitcher2Commands();
+            // Listings are printed only after every builder has run, because each dictionary is
+            // printed as a whole.
+            AppendCodeListings();
+
+            ca.SelectedIndex = 2;
+
+            cx.Focus();
+            cx.ScrollToCaret();
+
+        }
+
+        /// <summary>
+        /// Writes the fielder listing and then the pitcher listing. Each is split into numbered
+        /// blocks of at most 30 "_L" lines, each under a header "_C0
+        /// &lt;mode&gt;_&lt;Fielder|Pitcher&gt;[_&lt;fw text&gt;]_&lt;block number&gt;".
+        /// </summary>
+        private void AppendCodeListings() {
+
+            int partNo = 1;
+            int row = 0;
+            StringBuilder arr = new StringBuilder();
+            string Stadium = "";
+            int addrVal = 0;
+            // The first checked option wins. If none of the five is checked, the mode is
+            // "Pawagacha" and addrVal stays 0, so addresses print exactly as stored.
+            if (jm.Checked) {
+                Stadium = "ArrangeP";
+                addrVal = -9767800;
+            }
+            else if (jn.Checked) {
+                Stadium = "ArrangeF";
+                addrVal = -9764920;
+            }
+            else if (jo.Checked) {
+                Stadium = "OriginalP";
+                addrVal = -20840812;
+            }
+            else if (jp.Checked) {
+                Stadium = "OriginalF";
+                addrVal = -20837932;
+            }
+            else if (jq.Checked) {
+                Stadium = "MyLife";
+                addrVal = -16519876;
+            }
+            else {
+                Stadium = "Pawagacha";
+            }
+
+            arr.Append("_C0 " + Stadium + "_Fielder");
+
+            // Non-empty fw text is inserted verbatim between the kind and the block number in
+            // every header.
+            if (fw.TextLength != 0) {
+                arr.Append("_" + fw.Text);
+            }
+            arr.AppendLine("_" + partNo++);
+
+            foreach(KeyValuePair<int, int> entry in fielderCodes) {
+
+                // The split is checked before a line is written, so a new header appears only when
+                // another line follows. For example, 65 entries give blocks 1 and 2 with 30 lines
+                // each and block 3 with 5 lines. An empty dictionary still prints its "_1" header
+                // with no lines.
+                if (row >= 30) {
+                    arr.Append("_C0 " + Stadium + "_Fielder");
+                    if (fw.TextLength != 0) {
+                        arr.Append("_" + fw.Text);
+                    }
+                    arr.AppendLine("_" + partNo++);
+                    row = 0;
+                }
+                // Each stored key is shifted by the mode's offset. Both address and value print as
+                // eight upper-case hex digits.
+                int addr = entry.Key + addrVal;
+                arr.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
+                row++;
+
+           }
+
+            // Block numbering and the line count restart, so the pitcher listing begins again at
+            // block 1.
+            partNo = 1;
+            row = 0;
+
+            arr.Append("_C0 " + Stadium + "_Pitcher");
+            if (fw.TextLength != 0) {
+                arr.Append("_" + fw.Text);
+            }
+            arr.AppendLine("_" + partNo++);
+
+            foreach (KeyValuePair<int, int> entry in pitcherCodes) {
+               
+                if (row >= 30) {
+                    arr.Append("_C0 " + Stadium + "_Pitcher");
+                    if (fw.TextLength != 0) {
+                        arr.Append("_" + fw.Text);
+                    }
+                    arr.AppendLine("_" + partNo++);
+                    row = 0;
+                }
+                int addr = entry.Key + addrVal;
+                arr.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
+                row++;
+
+            }
+
+            cx.AppendText(arr.ToString());
+            
+        }
+
+        /// <summary>
+        /// Stores one byte per address in fielderCodes and appends a matching "_L" text line to
+        /// tab1Code. Keys are 23671040 (0x01693100) plus the offset shown in the address text; for
+        /// example, 23671040 + 0xDC = 23671260 for "0x016931DC".
+        /// </summary>
+        private void BuildFielderCodes() {
+
+            StringBuilder tab1Code = new StringBuilder();
+            tab1Code.Append("_C0 Pawagacha_Fielder");
+
+            if (fw.TextLength != 0) {
+                tab1Code.Append("_" + fw.Text);
+            }
+
+            tab1Code.AppendLine("_1");
+
+            string ManChevya = hh.Text;
+            // An empty name writes none of the name addresses. A non-empty name always writes all
+            // nine character slots, padding with 0 past its end and ignoring any characters after
+            // the ninth.
+            if (ManChevya.Length != 0) {
+
+                for (int i = 0; i < 9; i++) {
+                    int NormalMotion = 0;
+                    if (i < ManChevya.Length) {
+                        // The character's code is split into a low byte at the even address and a
+                        // high byte at the odd one; for example, a code of 0x1234 gives 0x34 and
+                        // 0x12.
+                        NormalMotion = charNibbleMap[ManChevya[i]];
+                    }
+                    int NormalMotionFirst = NormalMotion / 256;
+                    int NormalMotionLast = NormalMotion % 256;
+                    // Slot i uses offsets 204 + 2i and 205 + 2i, so i = 0 gives 0xCC/0xCD and i =
+                    // 8 gives 0xDC/0xDD. Those last two are the same keys the number block below
+                    // writes, and since that block runs later it overwrites them whenever db has
+                    // text.
+                    int baseSoktup = 2 * i + 204;
+                    int bussa = 2 * i + 205;
+                    tab1Code.AppendLine("_L 0x016931" + baseSoktup.ToString("X2") + " 0x000000" + NormalMotionLast.ToString("X2"));
+                    tab1Code.AppendLine("_L 0x016931" + bussa.ToString("X2") + " 0x000000" + NormalMotionFirst.ToString("X2"));
+                    fielderCodes[23671040 + baseSoktup] = NormalMotionLast;
+                    fielderCodes[23671040 + bussa] = NormalMotionFirst;
+                }
+            
+            }
+
+            string BaseOfDanjoo = db.Text;
+            if(BaseOfDanjoo.Length > 0) {
+                // There is no catch here, so non-numeric text throws out of the click handler
+                // before any listing is written.
+                int Danjoo = Int32.Parse(BaseOfDanjoo);
+                // The length of the text, not its value, picks the byte at 0xDD: "7" gives 0x10,
+                // "42" gives 0x20, and "007" gives 0x30 with 7 at 0xDC. Text of four or more
+                // characters writes neither address.
+                switch(BaseOfDanjoo.Length) {
+                    case 1:
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
+                        tab1Code.AppendLine("_L 0x016931DD 0x00000010");
+                        fielderCodes[23671260] = Danjoo;
+                        fielderCodes[23671261] = 0x10;
+                        break;
+                    case 2:
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
+                        tab1Code.AppendLine("_L 0x016931DD 0x00000020");
+                        fielderCodes[23671260] = Danjoo;
+                        fielderCodes[23671261] = 0x20;
+                        break;
+                    case 3:
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
+                        fielderCodes[23671260] = Danjoo;
+                        // For three digits, the low nibble at 0xDD carries Danjoo / 256. For
+                        // example, "300" stores 300 (0x12C) at 0xDC and 0x31 at 0xDD, and every
+                        // value from 768 up takes 0x33.
+                        if (Danjoo < 256) {
+                            tab1Code.AppendLine("_L 0x016931DD 0x00000030");
+                            fielderCodes[23671261] = 0x30;
+                        }
+                        else if (Danjoo < 256 * 2) {
+                            tab1Code.AppendLine("_L 0x016931DD 0x00000031");
+                            fielderCodes[23671261] = 0x31;
+                        }
+                        else if (Danjoo < 256 * 3) {
+                            tab1Code.AppendLine("_L 0x016931DD 0x00000032");
+                            fielderCodes[23671261] = 0x32;
+                        }
+                        else {
+                            tab1Code.AppendLine("_L 0x016931DD 0x00000033");
+                            fielderCodes[23671261] = 0x33;
+                        }
+                        break;
+                }
+            }
+
+            // The hp and hn indices are stored unchanged and always written.
+            int cheriSokdo = hp.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931DE 0x0000000" + cheriSokdo.ToString("X1"));
+            fielderCodes[23671262] = cheriSokdo;
+
+            int chakgeuk = hn.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931DF 0x0000000" + chakgeuk.ToString("X1"));
+            fielderCodes[23671263] = chakgeuk;
+
+            int valueE0 = hl.SelectedIndex;
+            // Indices 2 and 3 are swapped before storing, and every other index passes through.
+            if(valueE0 == 2) {
+                valueE0 = 3;
+            }
+            else if(valueE0 == 3) {
+                valueE0 = 2;
+            }
+            tab1Code.AppendLine("_L 0x016931E0 0x0000000" + valueE0.ToString("X1"));
+            fielderCodes[23671264] = valueE0;
+            
+            // Index 0 writes 17. Index n otherwise stores n - 1, raised by 3 above 16 and by 39
+            // above 30. So the stored values jump: index 17 stores 16, 18 stores 20, 31 stores 33,
+            // and 32 stores 70.
+            int valueE1 = cy.SelectedIndex - 1;
+            if (valueE1 >= 0) {
+                if(valueE1 > 30) {
+                    valueE1 = valueE1 + 39;
+                }
+                else if(valueE1 > 16) {
+                    valueE1 = valueE1 + 3;
+                }
+                tab1Code.AppendLine("_L 0x016931E1 0x0000000" + valueE1.ToString("X1"));
+                fielderCodes[23671265] = valueE1;
+            }
+            else {
+                tab1Code.AppendLine("_L 0x016931E1 0x000000011");
+                fielderCodes[23671265] = 17;
+            }
+
+            // Index 0 leaves 0xE2 out of the listing rather than writing 0. The same holds for
+            // 0xF8, 0xF9 and 0xFA below.
+            int valueE2 = ht.SelectedIndex;
+            if(valueE2 > 0) {
+                tab1Code.AppendLine("_L 0x016931E2 0x0000000" + valueE2.ToString("X1"));
+                fielderCodes[23671266] = valueE2;
+            }
+
+            // Index 0 adds no entry, and index n stores n - 1. The same rule applies to 0xF7,
+            // 0xFE, 0xFF and 0x200.
+            int valueF6 = ii.SelectedIndex - 1;
+            if(valueF6 >= 0) {
+                tab1Code.AppendLine("_L 0x016931F6 0x0000000" + valueF6.ToString("X1"));
+                fielderCodes[23671286] = valueF6;
+            }
+
+            int valueF7 = ig.SelectedIndex - 1;
+            if (valueF7 >= 0) {
+                tab1Code.AppendLine("_L 0x016931F7 0x000000" + valueF7.ToString("X2"));
+                fielderCodes[23671287] = valueF7;
+            }
+
+            int valueF8 = id.SelectedIndex;
+            if(valueF8 > 0) {
+                tab1Code.AppendLine("_L 0x016931F8 0x000000" + valueF8.ToString("X2"));
+                fielderCodes[23671288] = valueF8;
+            }
+
+            int valueF9 = ib.SelectedIndex;
+            if(valueF9 > 0) {
+                tab1Code.AppendLine("_L 0x016931F9 0x000000" + valueF9.ToString("X2"));
+                fielderCodes[23671289] = valueF9;
+            }
+
+            int valueFA = ir.SelectedIndex;
+            if(valueFA > 0) {
+                tab1Code.AppendLine("_L 0x016931FA 0x000000" + valueFA.ToString("X2"));
+                fielderCodes[23671290] = valueFA;
+            }
+
+            // 0xE3–0xE6 are always written with the raw index, including 0.
+            int valueE3 = hr.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931E3 0x000000" + valueE3.ToString("X2"));
+            fielderCodes[23671267] = valueE3;
+
+            int valueE4 = hv.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931E4 0x000000" + valueE4.ToString("X2"));
+            fielderCodes[23671268] = valueE4;
+
+            int valueE5 = hz.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931E5 0x000000" + valueE5.ToString("X2"));
+            fielderCodes[23671269] = valueE5;
+
+            int valueE6 = hx.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931E6 0x000000" + valueE6.ToString("X2"));
+            fielderCodes[23671270] = valueE6;
+
+            int valueFE = ip.SelectedIndex - 1;
+            if (valueFE >= 0) {
+                tab1Code.AppendLine("_L 0x016931FE 0x000000" + valueFE.ToString("X2"));
+                fielderCodes[23671294] = valueFE;
+            }
+
+            int valueFF = im.SelectedIndex - 1;
+            if (valueFF >= 0) {
+                tab1Code.AppendLine("_L 0x016931FF 0x000000" + valueFF.ToString("X2"));
+                fielderCodes[23671295] = valueFF;
+            }
+
+            // Index 1 stores 0 through the default case. Indices 2–5 give the single bits 1, 2, 4
+            // and 8, and index 6 gives 0x10. Indices 7–10 add one of those bits to 0x10, index 11
+            // gives 0x20, and indices 12–15 add one to 0x20. For example, index 8 stores 0x12 =
+            // 0x10 | 0x02, and any index past 15 stores 0.
+            int value200 = ik.SelectedIndex - 1;
+            if (value200 >= 0) {
+                switch (value200) {
+                    case 1:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000001");
+                        fielderCodes[23671296] = 1;
+                        break;
+                    case 2:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000002");
+                        fielderCodes[23671296] = 2;
+                        break;
+                    case 3:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000004");
+                        fielderCodes[23671296] = 4;
+                        break;
+                    case 4:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000008");
+                        fielderCodes[23671296] = 8;
+                        break;
+                    case 5:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000010");
+                        fielderCodes[23671296] = 16;
+                        break;
+                    case 6:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000011");
+                        fielderCodes[23671296] = 17;
+                        break;
+                    case 7:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000012");
+                        fielderCodes[23671296] = 18;
+                        break;
+                    case 8:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000014");
+                        fielderCodes[23671296] = 20;
+                        break;
+                    case 9:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000018");
+                        fielderCodes[23671296] = 24;
+                        break;
+                    case 10:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000020");
+                        fielderCodes[23671296] = 32;
+                        break;
+                    case 11:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000021");
+                        fielderCodes[23671296] = 33;
+                        break;
+                    case 12:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000022");
+                        fielderCodes[23671296] = 34;
+                        break;
+                    case 13:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000024");
+                        fielderCodes[23671296] = 36;
+                        break;
+                    case 14:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000028");
+                        fielderCodes[23671296] = 40;
+                        break;
+                    default:
+                        tab1Code.AppendLine("_L 0x01693200 0x00000000");
+                        fielderCodes[23671296] = 0;
+                        break;
+                }
+            }
+
+            // Index n stores n + n / 3 (integer division), skipping every value whose low two bits
+            // are both set; for example, 3 stores 4, 6 stores 8, and 11 stores 14. An index
+            // outside 0–11 writes nothing.
+            if(gg.SelectedIndex == 0) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000000");
+                fielderCodes[23671333] = 0;
+            }
+            else if(gg.SelectedIndex == 1) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000001");
+                fielderCodes[23671333] = 1;
+            }
+            else if(gg.SelectedIndex == 2) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000002");
+                fielderCodes[23671333] = 2;
+            }
+            else if(gg.SelectedIndex == 3) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000004");
+                fielderCodes[23671333] = 4;
+            }
+            else if(gg.SelectedIndex == 4) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000005");
+                fielderCodes[23671333] = 5;
+            }
+            else if(gg.SelectedIndex == 5) {
+                 tab1Code.AppendLine("_L 0x01693225 0x00000006");
+                  fielderCodes[23671333] = 6;
+            }
+            else if(gg.SelectedIndex == 6) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000008");
+                fielderCodes[23671333] = 8;
+            }
+            else if(gg.SelectedIndex == 7) {
+                tab1Code.AppendLine("_L 0x01693225 0x00000009");
+                fielderCodes[23671333] = 9;
+            }
+            else if(gg.SelectedIndex == 8) {
+                tab1Code.AppendLine("_L 0x01693225 0x0000000A");
+                fielderCodes[23671333] = 10;
+            }
+            else if(gg.SelectedIndex == 9) {
+                tab1Code.AppendLine("_L 0x01693225 0x0000000C");
+                fielderCodes[23671333] = 12;
+            }
+            else if(gg.SelectedIndex == 10) {
+                tab1Code.AppendLine("_L 0x01693225 0x0000000D");
+                fielderCodes[23671333] = 13;
+            }
+            else if(gg.SelectedIndex == 11) {
+                tab1Code.AppendLine("_L 0x01693225 0x0000000E");
+                fielderCodes[23671333] = 14;
+            }
+            
+            // Index 0 writes neither address. Index n stores n + 0x6B at 0xFC (so 1 gives 0x6C)
+            // and always stores 7 at 0xFD.
+            if(jy.SelectedIndex > 0) {
+                int valueFC = jy.SelectedIndex + 0x6b;
+                tab1Code.AppendLine("_L 0x016931FC 0x000000" + valueFC.ToString("X2"));
+                tab1Code.AppendLine("_L 0x016931FD 0x0000007");
+                fielderCodes[23671292] = valueFC;
+                fielderCodes[23671293] = 7;
+            }
+
+        }
+
+    }
+
+}
