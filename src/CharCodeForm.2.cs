@@ -38,7 +38,7 @@ namespace App.Presets {
 
         public CharCodeForm() {
             InitializeComponent();
-            jr.Checked = true;
+            modeMenuItem6.Checked = true;
             BuildCharCodeTable();
             InitSlotMaps();
             ResetFielderControls();
@@ -309,199 +309,199 @@ namespace App.Presets {
         }
 
         /// <summary>
-        /// Every listed control returns to index 0 except hv, which starts at 4.
+        /// Every listed control returns to index 0 except comboBox4, which starts at 4.
         /// </summary>
         public void ResetFielderControls() {
-            hj.Clear();
-            db.Clear();
-            cy.SelectedIndex = 0;
-            gg.SelectedIndex = 0;
-            hp.SelectedIndex = 0;
-            hn.SelectedIndex = 0;
-            hl.SelectedIndex = 0;
-            ht.SelectedIndex = 0;
-            hr.SelectedIndex = 0;
-            hv.SelectedIndex = 4;
-            hz.SelectedIndex = 0;
-            hx.SelectedIndex = 0;
-            ii.SelectedIndex = 0;
-            ig.SelectedIndex = 0;
-            id.SelectedIndex = 0;
-            ib.SelectedIndex = 0;
-            ir.SelectedIndex = 0;
-            ip.SelectedIndex = 0;
-            im.SelectedIndex = 0;
-            ik.SelectedIndex = 0;
-            jh.SelectedIndex = 0;
-            jy.SelectedIndex = 0;
+            textBox3.Clear();
+            textBox1.Clear();
+            comboBox1.SelectedIndex = 0;
+            comboBox2.SelectedIndex = 0;
+            positionComboBox0.SelectedIndex = 0;
+            positionComboBox1.SelectedIndex = 0;
+            positionComboBox2.SelectedIndex = 0;
+            positionComboBox3.SelectedIndex = 0;
+            positionComboBox4.SelectedIndex = 0;
+            comboBox4.SelectedIndex = 4;
+            positionComboBox5.SelectedIndex = 0;
+            positionComboBox6.SelectedIndex = 0;
+            comboBox5.SelectedIndex = 0;
+            comboBox6.SelectedIndex = 0;
+            comboBox7.SelectedIndex = 0;
+            comboBox8.SelectedIndex = 0;
+            comboBox9.SelectedIndex = 0;
+            comboBox10.SelectedIndex = 0;
+            comboBox11.SelectedIndex = 0;
+            comboBox12.SelectedIndex = 0;
+            subPositionComboBox.SelectedIndex = 0;
+            comboBox13.SelectedIndex = 0;
         }
 
         /// <summary>
-        /// p starts at "0", which UpdatePitchValueGrade grades G. az, ax and ka start at index 2,
-        /// and ay, aw, au, aq and ap start at 1.
+        /// textBox4 starts at "0", which UpdatePitchValueGrade grades G. cbPVa, cbPVe and cbPVs start at index 2,
+        /// and cbPSpeed, cbPCtrl, cbPMove, cbPTSpd and cbPTimePitch start at 1.
         /// </summary>
         public void ResetPitcherControls() {
-            bo.SelectedIndex = 0;
-            bn.SelectedIndex = 0;
-            p.Text = "0";
-            bm.SelectedIndex = 0;
-            bl.SelectedIndex = 0;
-            bk.SelectedIndex = 0;
-            bj.SelectedIndex = 0;
-            v.SelectedIndex = 0;
-            w.SelectedIndex = 0;
-            jc.SelectedIndex = 0;
-            ja.SelectedIndex = 0;
-            iy.SelectedIndex = 0;
-            iw.SelectedIndex = 0;
-            iu.SelectedIndex = 0;
-            az.SelectedIndex = 2;
-            ay.SelectedIndex = 1;
-            ax.SelectedIndex = 2;
-            ka.SelectedIndex = 2;
-            aw.SelectedIndex = 1;
-            av.SelectedIndex = 0;
-            au.SelectedIndex = 1;
-            aq.SelectedIndex = 1;
-            ap.SelectedIndex = 1;
-            bc.SelectedIndex = 0;
-            hd.SelectedIndex = 0;
-            he.SelectedIndex = 0;
-            bb.SelectedIndex = 0;
-            hf.SelectedIndex = 0;
-            ba.SelectedIndex = 0;
-            cn.SelectedIndex = 0;
-            cm.SelectedIndex = 0;
-            cl.SelectedIndex = 0;
-            ck.SelectedIndex = 0;
-            cj.SelectedIndex = 0;
-            cr.SelectedIndex = 0;
-            cv.SelectedIndex = 0;
-            de.SelectedIndex = 0;
-            ao.Checked = false;
-            am.Checked = false;
-            ac.Checked = false;
-            ag.Checked = false;
-            x.Checked = false;
-            aa.Checked = false;
-            al.Checked = false;
-            ad.Checked = false;
-            ah.Checked = false;
-            ai.Checked = false;
-            y.Checked = false;
-            ab.Checked = false;
-            ae.Checked = false;
-            ai.Checked = false;
-            an.Checked = false;
-            ak.Checked = false;
-            af.Checked = false;
-            aj.Checked = false;
-            z.Checked = false;
-            ci.Checked = false;
-            ch.Checked = false;
-            cg.Checked = false;
-            cf.Checked = false;
-            cq.Checked = false;
-            cp.Checked = false;
-            co.Checked = false;
-            cs.Checked = false;
-            cu.Checked = false;
-            ct.Checked = false;
-            dd.Checked = false;
-            dc.Checked = false;
-            jg.Checked = false;
-            jf.Checked = false;
-            bu.Text = "-";
-            bt.Text = "-.---";
-            bs.Text = "-";
-            kh.Checked = false;
-            kg.Checked = false;
-            kf.Checked = false;
-            ke.Checked = false;
+            cbConvert.SelectedIndex = 0;
+            cbHot.SelectedIndex = 0;
+            textBox4.Text = "0";
+            cbRun.SelectedIndex = 0;
+            cbThrow.SelectedIndex = 0;
+            cbDefn.SelectedIndex = 0;
+            cbErr.SelectedIndex = 0;
+            boxPSkin.SelectedIndex = 0;
+            cbPOp.SelectedIndex = 0;
+            cbPOp7.SelectedIndex = 0;
+            cbPOp6.SelectedIndex = 0;
+            cbPOp5.SelectedIndex = 0;
+            cbPOp4.SelectedIndex = 0;
+            cbPBc0.SelectedIndex = 0;
+            cbPVa.SelectedIndex = 2;
+            cbPSpeed.SelectedIndex = 1;
+            cbPVe.SelectedIndex = 2;
+            cbPVs.SelectedIndex = 2;
+            cbPCtrl.SelectedIndex = 1;
+            cbPBc1.SelectedIndex = 0;
+            cbPMove.SelectedIndex = 1;
+            cbPTSpd.SelectedIndex = 1;
+            cbPTimePitch.SelectedIndex = 1;
+            cbPBc2.SelectedIndex = 0;
+            cbPBc3.SelectedIndex = 0;
+            cbPBc4.SelectedIndex = 0;
+            cbPWType.SelectedIndex = 0;
+            cbPWTypeApp.SelectedIndex = 0;
+            cbPSpin.SelectedIndex = 0;
+            cbPSprt.SelectedIndex = 0;
+            cbPRise.SelectedIndex = 0;
+            cbPFeint.SelectedIndex = 0;
+            cbPMijime.SelectedIndex = 0;
+            cbPRP.SelectedIndex = 0;
+            cbPFreq.SelectedIndex = 0;
+            cbPAiming.SelectedIndex = 0;
+            cbPM2.SelectedIndex = 0;
+            cbPNoDep.Checked = false;
+            cbPSlid.Checked = false;
+            cbPSlid2.Checked = false;
+            cbPDrop.Checked = false;
+            cbPIShift.Checked = false;
+            cbPOShift.Checked = false;
+            cbPVanish.Checked = false;
+            chbPRP.Checked = false;
+            chbPCrty.Checked = false;
+            chkPStar.Checked = false;
+            chbPFlexTic.Checked = false;
+            chbPFirmTic.Checked = false;
+            chbPGutsy.Checked = false;
+            chkPStar.Checked = false;
+            chbPWild.Checked = false;
+            chbPXPitch.Checked = false;
+            chbPCoach.Checked = false;
+            chbPWander.Checked = false;
+            hcbPYou.Checked = false;
+            chbPRoll.Checked = false;
+            cbPAngle.Checked = false;
+            cbPCoolHead.Checked = false;
+            chkPVsLeft.Checked = false;
+            chkPVsRight.Checked = false;
+            cbPVsCross.Checked = false;
+            chkPCut.Checked = false;
+            chkPPow.Checked = false;
+            chbPSecond.Checked = false;
+            chbPShunpu.Checked = false;
+            chbPTimePitchEx.Checked = false;
+            chbPRhythm.Checked = false;
+            chkPStamina.Checked = false;
+            chkPStealTic.Checked = false;
+            txtMove.Text = "-";
+            txtRec.Text = "-.---";
+            txtSp.Text = "-";
+            chbPGojikan.Checked = false;
+            chbPEnd.Checked = false;
+            chbPTheMark.Checked = false;
+            chbPDetermin.Checked = false;
         }
 
         /// <summary>
-        /// di and dm start at "0", which UpdateSpeedGrade and UpdatePowerGrade grade G.
+        /// textBox5 and textBox6 start at "0", which UpdateSpeedGrade and UpdatePowerGrade grade G.
         /// </summary>
         public void ResetDefaultValues() {
-            ea.Checked = true;
-            dn.Text = "120";
-            di.Text = "0";
-            dm.Text = "0";
-            jk.SelectedIndex = 0;
-            ey.SelectedIndex = 1;
-            ex.SelectedIndex = 1;
-            ew.SelectedIndex = 1;
-            ev.SelectedIndex = 1;
-            eu.SelectedIndex = 1;
-            et.SelectedIndex = 1;
-            es.SelectedIndex = 1;
-            er.SelectedIndex = 1;
-            eq.SelectedIndex = 1;
-            ep.SelectedIndex = 1;
-            dt.SelectedIndex = 0;
-            ds.SelectedIndex = 0;
-            dr.SelectedIndex = 0;
-            dq.SelectedIndex = 0;
-            dp.SelectedIndex = 0;
-            dy.SelectedIndex = 0;
-            dx.SelectedIndex = 0;
-            dw.SelectedIndex = 0;
-            dv.SelectedIndex = 0;
-            du.SelectedIndex = 0;
-            eh.Text = "--.--";
-            eo.SelectedIndex = 0;
-            gb.SelectedIndex = 0;
-            gd.SelectedIndex = 0;
-            gc.SelectedIndex = 0;
-            ge.SelectedIndex = 0;
-            ft.SelectedIndex = 0;
-            fs.SelectedIndex = 0;
-            fy.SelectedIndex = 0;
-            eb.SelectedIndex = 0;
-            ed.SelectedIndex = 0;
-            fz.SelectedIndex = 0;
-            gp.SelectedIndex = 0;
-            go.SelectedIndex = 0;
-            gn.SelectedIndex = 0;
-            gm.SelectedIndex = 0;
-            gl.SelectedIndex = 0;
-            gk.SelectedIndex = 0;
-            gj.SelectedIndex = 0;
-            gi.SelectedIndex = 0;
-            gh.SelectedIndex = 0;
-            gt.SelectedIndex = 15;
-            gs.SelectedIndex = 0;
-            gr.SelectedIndex = 4;
-            gq.SelectedIndex = 3;
-            gu.SelectedIndex = 0;
-            fn.Checked = false;
-            ez.Checked = false;
-            fc.Checked = false;
-            fp.Checked = false;
-            fm.Checked = false;
-            ff.Checked = false;
-            fh.Checked = false;
-            fa.Checked = false;
-            fd.Checked = false;
-            fl.Checked = false;
-            fi.Checked = false;
-            fq.Checked = false;
-            fe.Checked = false;
-            fo.Checked = false;
-            fk.Checked = false;
-            fg.Checked = false;
-            fj.Checked = false;
-            fb.Checked = false;
-            fv.Checked = false;
-            fu.Checked = false;
-            eo.SelectedIndex = 0;
-            gb.SelectedIndex = 0;
-            gd.SelectedIndex = 0;
-            gc.SelectedIndex = 0;
-            ge.SelectedIndex = 0;
-            jz.SelectedIndex = 0;
-            kd.Checked = false;
+            ckbTVsRight.Checked = true;
+            textBox7.Text = "120";
+            textBox5.Text = "0";
+            textBox6.Text = "0";
+            mainPositionComboBox.SelectedIndex = 0;
+            pm2cbNogoche.SelectedIndex = 1;
+            pm2cbHiki.SelectedIndex = 1;
+            pm2cbWhip.SelectedIndex = 1;
+            pm2cbShin.SelectedIndex = 1;
+            pm2cbSp.SelectedIndex = 1;
+            pm2cbCreaz.SelectedIndex = 1;
+            pm2cbReac.SelectedIndex = 1;
+            pm2cbNero.SelectedIndex = 1;
+            pm2cbIkari.SelectedIndex = 1;
+            cbEye.SelectedIndex = 1;
+            cbPTurn.SelectedIndex = 0;
+            cbPTenkawariAll.SelectedIndex = 0;
+            cbPCombo.SelectedIndex = 0;
+            cbPCool.SelectedIndex = 0;
+            cbAiDir.SelectedIndex = 0;
+            cbPTochi.SelectedIndex = 0;
+            cbMth.SelectedIndex = 0;
+            cbSpd.SelectedIndex = 0;
+            cbLook.SelectedIndex = 0;
+            cbBody.SelectedIndex = 0;
+            txtStm.Text = "--.--";
+            boxSkin.SelectedIndex = 0;
+            cbXfactor.SelectedIndex = 0;
+            pm2cbBp.SelectedIndex = 0;
+            pm2cbFocus.SelectedIndex = 0;
+            pm2cbBatBatt.SelectedIndex = 0;
+            pm2cbFirst.SelectedIndex = 0;
+            pm2cbLift.SelectedIndex = 0;
+            pm2cbModifier.SelectedIndex = 0;
+            pm2cbSp2.SelectedIndex = 0;
+            pm2cbNervous.SelectedIndex = 0;
+            pm2cbModifier2.SelectedIndex = 0;
+            cbTuran.SelectedIndex = 0;
+            cbTBunqiki.SelectedIndex = 0;
+            cbTPosi.SelectedIndex = 0;
+            cbTWaza.SelectedIndex = 0;
+            cbTSystem.SelectedIndex = 0;
+            cbTColor.SelectedIndex = 0;
+            cbTMeter4.SelectedIndex = 0;
+            cbTMeter5.SelectedIndex = 0;
+            cbTMeter6.SelectedIndex = 0;
+            cbTMeter1.SelectedIndex = 15;
+            cbTMeter7.SelectedIndex = 0;
+            cbTMeter2.SelectedIndex = 4;
+            cbTMeter3.SelectedIndex = 3;
+            cbTMeter8.SelectedIndex = 0;
+            pm2cbGentle2.Checked = false;
+            pm2cbDeci.Checked = false;
+            pm2cbWhipLow.Checked = false;
+            pm2cbMadeStay.Checked = false;
+            pm2cbBoy.Checked = false;
+            pm2cbCoffee.Checked = false;
+            pm2cbIScream.Checked = false;
+            pm2cbheel.Checked = false;
+            pm2chbEntou.Checked = false;
+            pm2cbSp3.Checked = false;
+            pm2chbMamemaki.Checked = false;
+            pm2cbUraNage.Checked = false;
+            pm2cbStim.Checked = false;
+            pm2cbKekkai.Checked = false;
+            pm2chbWatashi2.Checked = false;
+            pm2cbkami.Checked = false;
+            pm2cbGoodWork.Checked = false;
+            pm2cbStar.Checked = false;
+            pm2cbChange.Checked = false;
+            pm2cbSp4.Checked = false;
+            boxSkin.SelectedIndex = 0;
+            cbXfactor.SelectedIndex = 0;
+            pm2cbBp.SelectedIndex = 0;
+            pm2cbFocus.SelectedIndex = 0;
+            pm2cbBatBatt.SelectedIndex = 0;
+            cbTMeter9.SelectedIndex = 0;
+            pm2cbBoku.Checked = false;
         }
 
         private void HandleNoOp(object sender, EventArgs e) {
@@ -513,7 +513,7 @@ namespace App.Presets {
         /// selected (-1) the value is 0, which grades G.
         /// </summary>
         private void UpdateBattingGradeLabel(object sender, EventArgs e) {
-            int NormalChemistry = bn.SelectedIndex + 1;
+            int NormalChemistry = cbHot.SelectedIndex + 1;
             if (NormalChemistry >= 14) {
                 bi.Text = "A";
             }
@@ -544,7 +544,7 @@ namespace App.Presets {
         private void UpdatePitchValueGrade(object sender, EventArgs e) {
             int EchoVal = 0;
             try {
-                EchoVal = Int32.Parse(p.Text);
+                EchoVal = Int32.Parse(textBox4.Text);
             }
             catch { }
             if (EchoVal >= 140) {
@@ -571,10 +571,10 @@ namespace App.Presets {
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from bm and shown in bg.
+        /// Same scale as UpdateBattingGradeLabel, read from cbRun and shown in bg.
         /// </summary>
         private void UpdateSecondBattingGradeLabel(object sender, EventArgs e) {
-            int PlateClickAtack = bm.SelectedIndex + 1;
+            int PlateClickAtack = cbRun.SelectedIndex + 1;
             if (PlateClickAtack >= 14) {
                 bg.Text = "A";
             }
@@ -599,10 +599,10 @@ namespace App.Presets {
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from bl and shown in bf.
+        /// Same scale as UpdateBattingGradeLabel, read from cbThrow and shown in bf.
         /// </summary>
         private void UpdateThirdBattingGradeLabel(object sender, EventArgs e) {
-            int PlateClickDuration = bl.SelectedIndex + 1;
+            int PlateClickDuration = cbThrow.SelectedIndex + 1;
             if (PlateClickDuration >= 14) {
                 bf.Text = "A";
             }
@@ -627,10 +627,10 @@ namespace App.Presets {
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from bk and shown in be.
+        /// Same scale as UpdateBattingGradeLabel, read from cbDefn and shown in be.
         /// </summary>
         private void UpdateFourthBattingGradeLabel(object sender, EventArgs e) {
-            int BowAtack = bk.SelectedIndex + 1;
+            int BowAtack = cbDefn.SelectedIndex + 1;
             if (BowAtack >= 14) {
                 be.Text = "A";
             }
@@ -655,10 +655,10 @@ namespace App.Presets {
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from bj and shown in bd.
+        /// Same scale as UpdateBattingGradeLabel, read from cbErr and shown in bd.
         /// </summary>
         private void UpdateFifthBattingGradeLabel(object sender, EventArgs e) {
-            int BowDuration = bj.SelectedIndex + 1;
+            int BowDuration = cbErr.SelectedIndex + 1;
             if (BowDuration >= 14) {
                 bd.Text = "A";
             }
@@ -689,7 +689,7 @@ namespace App.Presets {
         private void UpdateSpeedGrade(object sender, EventArgs e) {
             int BatterBatanormalAfterVal = 0;
             try {
-                BatterBatanormalAfterVal = Int32.Parse(di.Text);
+                BatterBatanormalAfterVal = Int32.Parse(textBox5.Text);
             }
             catch { }
             if (BatterBatanormalAfterVal >= 180) {
@@ -722,7 +722,7 @@ namespace App.Presets {
         private void UpdatePowerGrade(object sender, EventArgs e) {
             int BatterCheckSwingVal = 0;
             try {
-                BatterCheckSwingVal = Int32.Parse(dm.Text);
+                BatterCheckSwingVal = Int32.Parse(textBox6.Text);
             }
             catch { }
             if (BatterCheckSwingVal >= 150) {
@@ -750,7 +750,7 @@ namespace App.Presets {
 
         private void OnGenerateClicked(object sender, EventArgs e) {
 
-            cx.Clear();
+            codeTextBox.Clear();
             // Both dictionaries are emptied first so addresses from an earlier click do not carry
             // into this listing.
             fielderCodes.Clear();
@@ -772,15 +772,15 @@ namespace App.Presets {
 
             ca.SelectedIndex = 2;
 
-            cx.Focus();
-            cx.ScrollToCaret();
+            codeTextBox.Focus();
+            codeTextBox.ScrollToCaret();
 
         }
 
         /// <summary>
         /// Writes the fielder listing and then the pitcher listing. Each is split into numbered
         /// blocks of at most 30 "_L" lines, each under a header "_C0
-        /// &lt;mode&gt;_&lt;Fielder|Pitcher&gt;[_&lt;fw text&gt;]_&lt;block number&gt;".
+        /// &lt;mode&gt;_&lt;Fielder|Pitcher&gt;[_&lt;txtNumber text&gt;]_&lt;block number&gt;".
         /// </summary>
         private void AppendCodeListings() {
 
@@ -791,23 +791,23 @@ namespace App.Presets {
             int addrVal = 0;
             // The first checked option wins. If none of the five is checked, the mode is
             // "Pawagacha" and addrVal stays 0, so addresses print exactly as stored.
-            if (jm.Checked) {
+            if (modeMenuItem1.Checked) {
                 Stadium = "ArrangeP";
                 addrVal = -9767800;
             }
-            else if (jn.Checked) {
+            else if (modeMenuItem2.Checked) {
                 Stadium = "ArrangeF";
                 addrVal = -9764920;
             }
-            else if (jo.Checked) {
+            else if (modeMenuItem3.Checked) {
                 Stadium = "OriginalP";
                 addrVal = -20840812;
             }
-            else if (jp.Checked) {
+            else if (modeMenuItem4.Checked) {
                 Stadium = "OriginalF";
                 addrVal = -20837932;
             }
-            else if (jq.Checked) {
+            else if (modeMenuItem5.Checked) {
                 Stadium = "MyLife";
                 addrVal = -16519876;
             }
@@ -817,10 +817,10 @@ namespace App.Presets {
 
             arr.Append("_C0 " + Stadium + "_Fielder");
 
-            // Non-empty fw text is inserted verbatim between the kind and the block number in
+            // Non-empty txtNumber text is inserted verbatim between the kind and the block number in
             // every header.
-            if (fw.TextLength != 0) {
-                arr.Append("_" + fw.Text);
+            if (txtNumber.TextLength != 0) {
+                arr.Append("_" + txtNumber.Text);
             }
             arr.AppendLine("_" + partNo++);
 
@@ -832,8 +832,8 @@ namespace App.Presets {
                 // with no lines.
                 if (row >= 30) {
                     arr.Append("_C0 " + Stadium + "_Fielder");
-                    if (fw.TextLength != 0) {
-                        arr.Append("_" + fw.Text);
+                    if (txtNumber.TextLength != 0) {
+                        arr.Append("_" + txtNumber.Text);
                     }
                     arr.AppendLine("_" + partNo++);
                     row = 0;
@@ -852,8 +852,8 @@ namespace App.Presets {
             row = 0;
 
             arr.Append("_C0 " + Stadium + "_Pitcher");
-            if (fw.TextLength != 0) {
-                arr.Append("_" + fw.Text);
+            if (txtNumber.TextLength != 0) {
+                arr.Append("_" + txtNumber.Text);
             }
             arr.AppendLine("_" + partNo++);
 
@@ -861,8 +861,8 @@ namespace App.Presets {
                
                 if (row >= 30) {
                     arr.Append("_C0 " + Stadium + "_Pitcher");
-                    if (fw.TextLength != 0) {
-                        arr.Append("_" + fw.Text);
+                    if (txtNumber.TextLength != 0) {
+                        arr.Append("_" + txtNumber.Text);
                     }
                     arr.AppendLine("_" + partNo++);
                     row = 0;
@@ -873,7 +873,7 @@ namespace App.Presets {
 
             }
 
-            cx.AppendText(arr.ToString());
+            codeTextBox.AppendText(arr.ToString());
             
         }
 
@@ -887,13 +887,13 @@ namespace App.Presets {
             StringBuilder tab1Code = new StringBuilder();
             tab1Code.Append("_C0 Pawagacha_Fielder");
 
-            if (fw.TextLength != 0) {
-                tab1Code.Append("_" + fw.Text);
+            if (txtNumber.TextLength != 0) {
+                tab1Code.Append("_" + txtNumber.Text);
             }
 
             tab1Code.AppendLine("_1");
 
-            string ManChevya = hh.Text;
+            string ManChevya = nameTextBox.Text;
             // An empty name writes none of the name addresses. A non-empty name always writes all
             // nine character slots, padding with 0 past its end and ignoring any characters after
             // the ninth.
@@ -911,7 +911,7 @@ namespace App.Presets {
                     int NormalMotionLast = NormalMotion % 256;
                     // Slot i uses offsets 204 + 2i and 205 + 2i, so i = 0 gives 0xCC/0xCD and i =
                     // 8 gives 0xDC/0xDD. Those last two are the same keys the number block below
-                    // writes, and since that block runs later it overwrites them whenever db has
+                    // writes, and since that block runs later it overwrites them whenever textBox1 has
                     // text.
                     int baseSoktup = 2 * i + 204;
                     int bussa = 2 * i + 205;
@@ -923,7 +923,7 @@ namespace App.Presets {
             
             }
 
-            string BaseOfDanjoo = db.Text;
+            string BaseOfDanjoo = textBox1.Text;
             if(BaseOfDanjoo.Length > 0) {
                 // There is no catch here, so non-numeric text throws out of the click handler
                 // before any listing is written.
@@ -970,16 +970,16 @@ namespace App.Presets {
                 }
             }
 
-            // The hp and hn indices are stored unchanged and always written.
-            int cheriSokdo = hp.SelectedIndex;
+            // The positionComboBox0 and positionComboBox1 indices are stored unchanged and always written.
+            int cheriSokdo = positionComboBox0.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931DE 0x0000000" + cheriSokdo.ToString("X1"));
             fielderCodes[23671262] = cheriSokdo;
 
-            int chakgeuk = hn.SelectedIndex;
+            int chakgeuk = positionComboBox1.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931DF 0x0000000" + chakgeuk.ToString("X1"));
             fielderCodes[23671263] = chakgeuk;
 
-            int valueE0 = hl.SelectedIndex;
+            int valueE0 = positionComboBox2.SelectedIndex;
             // Indices 2 and 3 are swapped before storing, and every other index passes through.
             if(valueE0 == 2) {
                 valueE0 = 3;
@@ -993,7 +993,7 @@ namespace App.Presets {
             // Index 0 writes 17. Index n otherwise stores n - 1, raised by 3 above 16 and by 39
             // above 30. So the stored values jump: index 17 stores 16, 18 stores 20, 31 stores 33,
             // and 32 stores 70.
-            int valueE1 = cy.SelectedIndex - 1;
+            int valueE1 = comboBox1.SelectedIndex - 1;
             if (valueE1 >= 0) {
                 if(valueE1 > 30) {
                     valueE1 = valueE1 + 39;
@@ -1011,7 +1011,7 @@ namespace App.Presets {
 
             // Index 0 leaves 0xE2 out of the listing rather than writing 0. The same holds for
             // 0xF8, 0xF9 and 0xFA below.
-            int valueE2 = ht.SelectedIndex;
+            int valueE2 = positionComboBox3.SelectedIndex;
             if(valueE2 > 0) {
                 tab1Code.AppendLine("_L 0x016931E2 0x0000000" + valueE2.ToString("X1"));
                 fielderCodes[23671266] = valueE2;
@@ -1019,60 +1019,60 @@ namespace App.Presets {
 
             // Index 0 adds no entry, and index n stores n - 1. The same rule applies to 0xF7,
             // 0xFE, 0xFF and 0x200.
-            int valueF6 = ii.SelectedIndex - 1;
+            int valueF6 = comboBox5.SelectedIndex - 1;
             if(valueF6 >= 0) {
                 tab1Code.AppendLine("_L 0x016931F6 0x0000000" + valueF6.ToString("X1"));
                 fielderCodes[23671286] = valueF6;
             }
 
-            int valueF7 = ig.SelectedIndex - 1;
+            int valueF7 = comboBox6.SelectedIndex - 1;
             if (valueF7 >= 0) {
                 tab1Code.AppendLine("_L 0x016931F7 0x000000" + valueF7.ToString("X2"));
                 fielderCodes[23671287] = valueF7;
             }
 
-            int valueF8 = id.SelectedIndex;
+            int valueF8 = comboBox7.SelectedIndex;
             if(valueF8 > 0) {
                 tab1Code.AppendLine("_L 0x016931F8 0x000000" + valueF8.ToString("X2"));
                 fielderCodes[23671288] = valueF8;
             }
 
-            int valueF9 = ib.SelectedIndex;
+            int valueF9 = comboBox8.SelectedIndex;
             if(valueF9 > 0) {
                 tab1Code.AppendLine("_L 0x016931F9 0x000000" + valueF9.ToString("X2"));
                 fielderCodes[23671289] = valueF9;
             }
 
-            int valueFA = ir.SelectedIndex;
+            int valueFA = comboBox9.SelectedIndex;
             if(valueFA > 0) {
                 tab1Code.AppendLine("_L 0x016931FA 0x000000" + valueFA.ToString("X2"));
                 fielderCodes[23671290] = valueFA;
             }
 
             // 0xE3–0xE6 are always written with the raw index, including 0.
-            int valueE3 = hr.SelectedIndex;
+            int valueE3 = positionComboBox4.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931E3 0x000000" + valueE3.ToString("X2"));
             fielderCodes[23671267] = valueE3;
 
-            int valueE4 = hv.SelectedIndex;
+            int valueE4 = comboBox4.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931E4 0x000000" + valueE4.ToString("X2"));
             fielderCodes[23671268] = valueE4;
 
-            int valueE5 = hz.SelectedIndex;
+            int valueE5 = positionComboBox5.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931E5 0x000000" + valueE5.ToString("X2"));
             fielderCodes[23671269] = valueE5;
 
-            int valueE6 = hx.SelectedIndex;
+            int valueE6 = positionComboBox6.SelectedIndex;
             tab1Code.AppendLine("_L 0x016931E6 0x000000" + valueE6.ToString("X2"));
             fielderCodes[23671270] = valueE6;
 
-            int valueFE = ip.SelectedIndex - 1;
+            int valueFE = comboBox10.SelectedIndex - 1;
             if (valueFE >= 0) {
                 tab1Code.AppendLine("_L 0x016931FE 0x000000" + valueFE.ToString("X2"));
                 fielderCodes[23671294] = valueFE;
             }
 
-            int valueFF = im.SelectedIndex - 1;
+            int valueFF = comboBox11.SelectedIndex - 1;
             if (valueFF >= 0) {
                 tab1Code.AppendLine("_L 0x016931FF 0x000000" + valueFF.ToString("X2"));
                 fielderCodes[23671295] = valueFF;
@@ -1082,7 +1082,7 @@ namespace App.Presets {
             // and 8, and index 6 gives 0x10. Indices 7–10 add one of those bits to 0x10, index 11
             // gives 0x20, and indices 12–15 add one to 0x20. For example, index 8 stores 0x12 =
             // 0x10 | 0x02, and any index past 15 stores 0.
-            int value200 = ik.SelectedIndex - 1;
+            int value200 = comboBox12.SelectedIndex - 1;
             if (value200 >= 0) {
                 switch (value200) {
                     case 1:
@@ -1151,59 +1151,59 @@ namespace App.Presets {
             // Index n stores n + n / 3 (integer division), skipping every value whose low two bits
             // are both set; for example, 3 stores 4, 6 stores 8, and 11 stores 14. An index
             // outside 0–11 writes nothing.
-            if(gg.SelectedIndex == 0) {
+            if(comboBox2.SelectedIndex == 0) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000000");
                 fielderCodes[23671333] = 0;
             }
-            else if(gg.SelectedIndex == 1) {
+            else if(comboBox2.SelectedIndex == 1) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000001");
                 fielderCodes[23671333] = 1;
             }
-            else if(gg.SelectedIndex == 2) {
+            else if(comboBox2.SelectedIndex == 2) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000002");
                 fielderCodes[23671333] = 2;
             }
-            else if(gg.SelectedIndex == 3) {
+            else if(comboBox2.SelectedIndex == 3) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000004");
                 fielderCodes[23671333] = 4;
             }
-            else if(gg.SelectedIndex == 4) {
+            else if(comboBox2.SelectedIndex == 4) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000005");
                 fielderCodes[23671333] = 5;
             }
-            else if(gg.SelectedIndex == 5) {
+            else if(comboBox2.SelectedIndex == 5) {
                  tab1Code.AppendLine("_L 0x01693225 0x00000006");
                   fielderCodes[23671333] = 6;
             }
-            else if(gg.SelectedIndex == 6) {
+            else if(comboBox2.SelectedIndex == 6) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000008");
                 fielderCodes[23671333] = 8;
             }
-            else if(gg.SelectedIndex == 7) {
+            else if(comboBox2.SelectedIndex == 7) {
                 tab1Code.AppendLine("_L 0x01693225 0x00000009");
                 fielderCodes[23671333] = 9;
             }
-            else if(gg.SelectedIndex == 8) {
+            else if(comboBox2.SelectedIndex == 8) {
                 tab1Code.AppendLine("_L 0x01693225 0x0000000A");
                 fielderCodes[23671333] = 10;
             }
-            else if(gg.SelectedIndex == 9) {
+            else if(comboBox2.SelectedIndex == 9) {
                 tab1Code.AppendLine("_L 0x01693225 0x0000000C");
                 fielderCodes[23671333] = 12;
             }
-            else if(gg.SelectedIndex == 10) {
+            else if(comboBox2.SelectedIndex == 10) {
                 tab1Code.AppendLine("_L 0x01693225 0x0000000D");
                 fielderCodes[23671333] = 13;
             }
-            else if(gg.SelectedIndex == 11) {
+            else if(comboBox2.SelectedIndex == 11) {
                 tab1Code.AppendLine("_L 0x01693225 0x0000000E");
                 fielderCodes[23671333] = 14;
             }
             
             // Index 0 writes neither address. Index n stores n + 0x6B at 0xFC (so 1 gives 0x6C)
             // and always stores 7 at 0xFD.
-            if(jy.SelectedIndex > 0) {
-                int valueFC = jy.SelectedIndex + 0x6b;
+            if(comboBox13.SelectedIndex > 0) {
+                int valueFC = comboBox13.SelectedIndex + 0x6b;
                 tab1Code.AppendLine("_L 0x016931FC 0x000000" + valueFC.ToString("X2"));
                 tab1Code.AppendLine("_L 0x016931FD 0x0000007");
                 fielderCodes[23671292] = valueFC;

@@ -15,7 +15,7 @@ void BuildFielderCommands()
 	b.AppendLine("_2");
 
 	// Position is written 0-based. The looks below add 1, so their index 0 is written as 1.
-	int pos = cbPosition.SelectedIndex;
+	int pos = mainPositionComboBox.SelectedIndex;
 	// "0x0000000" plus X1 makes the 8-digit field only for values 0 to 15. The "0x000000" + X2
 	// lines need 0 to 255, and the "0x00" + X6 lines need 0 to 0xFFFFFF.
 	b.AppendLine("_L 0x01693230 0x0000000"+pos.ToString("X1"));

@@ -191,25 +191,25 @@ namespace App.Presets {
 			using ( StreamWriter writer = new StreamWriter( path , (bool) false , Encoding.GetEncoding( "Shift_JIS" ) ) ) {
 
 				writer.WriteLine( (string)( this.textBox1.Text ) );
-				writer.WriteLine( (string)( this.textBox2.Text ) );
+				writer.WriteLine( (string)( this.txtNumber.Text ) );
 				writer.WriteLine( (string)( this.textBox3.Text ) );
 				writer.WriteLine( (string)( this.textBox4.Text ) );
 				writer.WriteLine( (string)( this.textBox5.Text ) );
 				writer.WriteLine( (string)( this.textBox6.Text ) );
 				writer.WriteLine( (string)( this.textBox7.Text ) );
-				writer.WriteLine( (string)( this.textBox8.Text ) );
-				writer.WriteLine( (string)( this.textBox9.Text ) );
-				writer.WriteLine( (string)( this.textBox10.Text ) );
-				writer.WriteLine( (string)( this.textBox11.Text ) );
+				writer.WriteLine( (string)( this.txtMove.Text ) );
+				writer.WriteLine( (string)( this.txtRec.Text ) );
+				writer.WriteLine( (string)( this.txtSp.Text ) );
+				writer.WriteLine( (string)( this.txtStm.Text ) );
 				writer.WriteLine( (string)( this.nameTextBox.Text ) );
-				writer.WriteLine( (string)( this.textBox12.Text ) );
-				writer.WriteLine( (string)( this.textBox13.Text ) );
+				writer.WriteLine( (string)( this.txtPass.Text ) );
+				writer.WriteLine( (string)( this.txtRes.Text ) );
 				writer.WriteLine( (int)( this.mainPositionComboBox.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox0.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox1.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox1.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox3.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPSpeed.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox4.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox5.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox6.SelectedIndex ) );
@@ -220,103 +220,93 @@ namespace App.Presets {
 				writer.WriteLine( (int)( this.comboBox11.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox12.SelectedIndex ) );
 				writer.WriteLine( (int)( this.comboBox13.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox14.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox15.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox16.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox17.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox18.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox19.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox20.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox21.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox22.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox23.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox24.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox25.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox26.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox27.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox28.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox29.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox30.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox31.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox32.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox33.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox34.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox35.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox36.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox37.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox38.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox39.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox40.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox41.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox42.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox43.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox44.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox45.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox46.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox47.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox48.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox49.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox50.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox51.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox52.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox53.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox54.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox55.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox56.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox57.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox58.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox59.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox60.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox61.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox62.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox63.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox64.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox65.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox66.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox67.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox68.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox69.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox70.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox71.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox72.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox73.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox74.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox75.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox76.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox77.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox78.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox79.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox80.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox81.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox82.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox83.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox84.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox85.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox86.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox87.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox88.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox89.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbEye.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbMth.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbSpd.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbLook.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbBody.SelectedIndex ) );
+				writer.WriteLine( (int)( this.boxSkin.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbHot.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbDefn.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbXfactor.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbConvert.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbRun.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbErr.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbThrow.SelectedIndex ) );
+				writer.WriteLine( (int)( this.boxPSkin.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPOp.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPOp7.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPOp6.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPOp5.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPOp4.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPBc0.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPBc1.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPBc2.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPBc3.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPBc4.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPWType.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPWTypeApp.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPVa.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPVe.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPVs.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPCtrl.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPSpin.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPSprt.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPRise.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPFeint.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPMove.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPTSpd.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPMijime.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPRP.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPTimePitch.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPFreq.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPAiming.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPM2.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPTurn.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPTenkawariAll.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPCombo.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPCool.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbAiDir.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbNogoche.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbHiki.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbWhip.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbShin.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbSp.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbCreaz.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbReac.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbNero.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbIkari.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbBp.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbFocus.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbBatBatt.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbFirst.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbLift.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbModifier.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbSp2.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbNervous.SelectedIndex ) );
+				writer.WriteLine( (int)( this.pm2cbModifier2.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTuran.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTBunqiki.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTPosi.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTWaza.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTSystem.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTColor.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter1.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter2.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter3.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter4.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter5.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox2.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox3.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox4.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox5.SelectedIndex ) );
 				writer.WriteLine( (int)( this.positionComboBox6.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox90.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox91.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox92.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox93.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter6.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter7.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter8.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbTMeter9.SelectedIndex ) );
 
-				if ( this.checkBox1.Checked == true ) {
-
-					writer.WriteLine( (string)( "1" ) );
-
-				} else {
-
-					writer.WriteLine( (string)( "0" ) );
-
-				}
-
-				if ( this.checkBox2.Checked == true ) {
+				if ( this.cbPNoDep.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -326,7 +316,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox3.Checked == true ) {
+				if ( this.cbPSlid.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -336,7 +326,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox4.Checked == true ) {
+				if ( this.cbPSlid2.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -346,7 +336,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox5.Checked == true ) {
+				if ( this.cbPDrop.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -356,7 +346,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox6.Checked == true ) {
+				if ( this.cbPIShift.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -366,7 +356,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox7.Checked == true ) {
+				if ( this.cbPOShift.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -376,7 +366,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox8.Checked == true ) {
+				if ( this.cbPVanish.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -386,7 +376,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox9.Checked == true ) {
+				if ( this.chbPRP.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -396,7 +386,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox10.Checked == true ) {
+				if ( this.chbPCrty.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -406,7 +396,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox11.Checked == true ) {
+				if ( this.chkPStar.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -416,7 +406,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox12.Checked == true ) {
+				if ( this.chbPFlexTic.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -426,7 +416,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox13.Checked == true ) {
+				if ( this.chbPFirmTic.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -436,7 +426,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox14.Checked == true ) {
+				if ( this.chbPGutsy.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -446,7 +436,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox15.Checked == true ) {
+				if ( this.chbPWild.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -456,7 +446,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox16.Checked == true ) {
+				if ( this.chbPXPitch.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -466,7 +456,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox17.Checked == true ) {
+				if ( this.chbPCoach.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -476,7 +466,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox18.Checked == true ) {
+				if ( this.chbPWander.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -486,7 +476,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox19.Checked == true ) {
+				if ( this.hcbPYou.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -496,7 +486,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox20.Checked == true ) {
+				if ( this.chbPRoll.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -506,7 +496,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox21.Checked == true ) {
+				if ( this.cbPAngle.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -516,7 +506,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox22.Checked == true ) {
+				if ( this.cbPCoolHead.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -526,7 +516,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox23.Checked == true ) {
+				if ( this.chkPVsLeft.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -536,7 +526,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox24.Checked == true ) {
+				if ( this.chkPVsRight.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -546,7 +536,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox25.Checked == true ) {
+				if ( this.cbPVsCross.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -556,7 +546,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox26.Checked == true ) {
+				if ( this.chkPCut.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -566,7 +556,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox27.Checked == true ) {
+				if ( this.chkPPow.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -576,7 +566,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox28.Checked == true ) {
+				if ( this.chbPSecond.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -586,7 +576,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox29.Checked == true ) {
+				if ( this.chbPShunpu.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -596,7 +586,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox30.Checked == true ) {
+				if ( this.chbPTimePitchEx.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -606,7 +596,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox31.Checked == true ) {
+				if ( this.chbPRhythm.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -616,7 +606,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox32.Checked == true ) {
+				if ( this.chkPStamina.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -626,7 +616,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox33.Checked == true ) {
+				if ( this.chkPStealTic.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -636,7 +626,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox34.Checked == true ) {
+				if ( this.pm2cbGentle2.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -646,7 +636,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox35.Checked == true ) {
+				if ( this.pm2cbDeci.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -656,7 +646,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox36.Checked == true ) {
+				if ( this.pm2cbWhipLow.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -666,7 +656,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox37.Checked == true ) {
+				if ( this.pm2cbMadeStay.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -676,7 +666,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox38.Checked == true ) {
+				if ( this.pm2cbBoy.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -686,7 +676,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox39.Checked == true ) {
+				if ( this.pm2cbCoffee.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -696,7 +686,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox40.Checked == true ) {
+				if ( this.pm2cbIScream.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -706,7 +696,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox41.Checked == true ) {
+				if ( this.pm2cbheel.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -716,7 +706,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox42.Checked == true ) {
+				if ( this.pm2chbEntou.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -726,7 +716,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox43.Checked == true ) {
+				if ( this.pm2cbSp3.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -736,7 +726,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox44.Checked == true ) {
+				if ( this.pm2chbMamemaki.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -746,7 +736,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox45.Checked == true ) {
+				if ( this.pm2cbUraNage.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -756,7 +746,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox46.Checked == true ) {
+				if ( this.pm2cbStim.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -766,7 +756,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox47.Checked == true ) {
+				if ( this.pm2cbKekkai.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -776,7 +766,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox48.Checked == true ) {
+				if ( this.pm2chbWatashi2.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -786,7 +776,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox49.Checked == true ) {
+				if ( this.pm2cbkami.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -796,7 +786,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox50.Checked == true ) {
+				if ( this.pm2cbGoodWork.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -806,7 +796,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox51.Checked == true ) {
+				if ( this.pm2cbStar.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -816,7 +806,17 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox52.Checked == true ) {
+				if ( this.pm2cbChange.Checked == true ) {
+
+					writer.WriteLine( (string)( "1" ) );
+
+				} else {
+
+					writer.WriteLine( (string)( "0" ) );
+
+				}
+
+				if ( this.pm2cbSp4.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -827,19 +827,9 @@ namespace App.Presets {
 				}
 
 
-				writer.WriteLine( (int)( this.comboBox94.SelectedIndex ) );
+				writer.WriteLine( (int)( this.cbPSpeedSub.SelectedIndex ) );
 
-				if ( this.checkBox53.Checked == true ) {
-
-					writer.WriteLine( (string)( "1" ) );
-
-				} else {
-
-					writer.WriteLine( (string)( "0" ) );
-
-				}
-
-				if ( this.checkBox54.Checked == true ) {
+				if ( this.chbPGojikan.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -849,7 +839,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox55.Checked == true ) {
+				if ( this.chbPEnd.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -859,7 +849,7 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox56.Checked == true ) {
+				if ( this.chbPTheMark.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -869,7 +859,17 @@ namespace App.Presets {
 
 				}
 
-				if ( this.checkBox57.Checked == true ) {
+				if ( this.chbPDetermin.Checked == true ) {
+
+					writer.WriteLine( (string)( "1" ) );
+
+				} else {
+
+					writer.WriteLine( (string)( "0" ) );
+
+				}
+
+				if ( this.pm2cbBoku.Checked == true ) {
 
 					writer.WriteLine( (string)( "1" ) );
 
@@ -890,25 +890,25 @@ namespace App.Presets {
 				using ( StreamReader reader = new StreamReader( path , Encoding.GetEncoding( "Shift_JIS" ) ) ) {
 
 				this.textBox1.Text = (string)( reader.ReadLine() );
-				this.textBox2.Text = (string)( reader.ReadLine() );
+				this.txtNumber.Text = (string)( reader.ReadLine() );
 				this.textBox3.Text = (string)( reader.ReadLine() );
 				this.textBox4.Text = (string)( reader.ReadLine() );
 				this.textBox5.Text = (string)( reader.ReadLine() );
 				this.textBox6.Text = (string)( reader.ReadLine() );
 				this.textBox7.Text = (string)( reader.ReadLine() );
-				this.textBox8.Text = (string)( reader.ReadLine() );
-				this.textBox9.Text = (string)( reader.ReadLine() );
-				this.textBox10.Text = (string)( reader.ReadLine() );
-				this.textBox11.Text = (string)( reader.ReadLine() );
+				this.txtMove.Text = (string)( reader.ReadLine() );
+				this.txtRec.Text = (string)( reader.ReadLine() );
+				this.txtSp.Text = (string)( reader.ReadLine() );
+				this.txtStm.Text = (string)( reader.ReadLine() );
 				this.nameTextBox.Text = (string)( reader.ReadLine() );
-				this.textBox12.Text = (string)( reader.ReadLine() );
-				this.textBox13.Text = (string)( reader.ReadLine() );
+				this.txtPass.Text = (string)( reader.ReadLine() );
+				this.txtRes.Text = (string)( reader.ReadLine() );
 				this.mainPositionComboBox.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox0.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPSpeed.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
@@ -919,202 +919,202 @@ namespace App.Presets {
 				this.comboBox11.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox12.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.comboBox13.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox14.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox15.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox16.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox17.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox18.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox19.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox20.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox21.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox22.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox23.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox24.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox25.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox26.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox27.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox28.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox29.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox30.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox31.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox32.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox33.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox34.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox35.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox36.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox37.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox38.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox39.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox40.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox41.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox42.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox43.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox44.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox45.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox46.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox47.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox48.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox49.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox50.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox51.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox52.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox53.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox54.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox55.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox56.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox57.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox58.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox59.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox60.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox61.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox62.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox63.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox64.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox65.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox66.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox67.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox68.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox69.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox70.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox71.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox72.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox73.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox74.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox75.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox76.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox77.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox78.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox79.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox80.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox81.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox82.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox83.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox84.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox85.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox86.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox87.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox88.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox89.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbEye.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbMth.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbSpd.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbLook.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbBody.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.boxSkin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbHot.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbDefn.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbXfactor.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbConvert.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbRun.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbErr.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbThrow.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.boxPSkin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPOp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPOp7.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPOp6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPOp5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPOp4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPBc0.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPBc1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPBc2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPBc3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPBc4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPWType.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPWTypeApp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPVa.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPVe.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPVs.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPCtrl.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPSpin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPSprt.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPRise.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPFeint.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPMove.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPTSpd.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPMijime.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPRP.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPTimePitch.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPFreq.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPAiming.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPM2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPTurn.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPTenkawariAll.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPCombo.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbPCool.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbAiDir.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbNogoche.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbHiki.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbWhip.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbShin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbSp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbCreaz.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbReac.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbNero.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbIkari.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbBp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbFocus.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbBatBatt.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbFirst.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbLift.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbModifier.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbSp2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbNervous.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.pm2cbModifier2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTuran.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTBunqiki.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTPosi.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTWaza.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTSystem.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTColor.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 				this.positionComboBox6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox90.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox91.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox92.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox93.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter7.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter8.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.cbTMeter9.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
 
-				this.checkBox1.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox2.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox3.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox4.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox5.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox6.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox7.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox8.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox9.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox10.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox11.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox12.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox13.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox14.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox15.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox16.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox17.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox18.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox19.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox20.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox21.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox22.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox23.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox24.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox25.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox26.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox27.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox28.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox29.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox30.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox31.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox32.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox33.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox34.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox35.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox36.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox37.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox38.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox39.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox40.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox41.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox42.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox43.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox44.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox45.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox46.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox47.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox48.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox49.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox50.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox51.Checked = Int32.Parse( reader.ReadLine() ) == 1;
-				this.checkBox52.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPNoDep.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPSlid.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPSlid2.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPDrop.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPIShift.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPOShift.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPVanish.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPRP.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPCrty.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPStar.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPFlexTic.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPFirmTic.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPGutsy.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPWild.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPXPitch.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPCoach.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPWander.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.hcbPYou.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPRoll.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPAngle.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPCoolHead.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPVsLeft.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPVsRight.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.cbPVsCross.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPCut.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPPow.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPSecond.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPShunpu.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPTimePitchEx.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chbPRhythm.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPStamina.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.chkPStealTic.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbGentle2.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbDeci.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbWhipLow.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbMadeStay.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbBoy.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbCoffee.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbIScream.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbheel.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2chbEntou.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbSp3.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2chbMamemaki.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbUraNage.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbStim.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbKekkai.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2chbWatashi2.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbkami.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbGoodWork.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbStar.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbChange.Checked = Int32.Parse( reader.ReadLine() ) == 1;
+				this.pm2cbSp4.Checked = Int32.Parse( reader.ReadLine() ) == 1;
 
 				string line;
 
 				if ( ( line = reader.ReadLine() ) != null ) {
 
-					this.comboBox94.SelectedIndex = Int32.Parse( line );
+					this.cbPSpeedSub.SelectedIndex = Int32.Parse( line );
 
 				} else {
 
-					this.comboBox94.SelectedIndex = this.comboBox3.SelectedIndex;
+					this.cbPSpeedSub.SelectedIndex = this.cbPSpeed.SelectedIndex;
 				}
 
 				if ( ( line = reader.ReadLine() ) != null ) {
 
-					this.checkBox53.Checked = Int32.Parse( line ) == 1;
+					this.chbPGojikan.Checked = Int32.Parse( line ) == 1;
 
 				} else {
 
-					this.checkBox53.Checked = false;
-
-				}
-
-				if ( ( line = reader.ReadLine() ) != null ) {
-
-					this.checkBox54.Checked = Int32.Parse( line ) == 1;
-
-				} else {
-
-					this.checkBox54.Checked = false;
+					this.chbPGojikan.Checked = false;
 
 				}
 
 				if ( ( line = reader.ReadLine() ) != null ) {
 
-					this.checkBox55.Checked = Int32.Parse( line ) == 1;
+					this.chbPEnd.Checked = Int32.Parse( line ) == 1;
 
 				} else {
 
-					this.checkBox55.Checked = false;
-				}
-
-				if ( ( line = reader.ReadLine() ) != null ) {
-
-					this.checkBox56.Checked = Int32.Parse( line ) == 1;
-
-				} else {
-
-					this.checkBox56.Checked = false;
+					this.chbPEnd.Checked = false;
 
 				}
 
 				if ( ( line = reader.ReadLine() ) != null ) {
 
-					this.checkBox57.Checked = Int32.Parse( line ) == 1;
+					this.chbPTheMark.Checked = Int32.Parse( line ) == 1;
 
 				} else {
 
-					this.checkBox57.Checked = false;
+					this.chbPTheMark.Checked = false;
+				}
+
+				if ( ( line = reader.ReadLine() ) != null ) {
+
+					this.chbPDetermin.Checked = Int32.Parse( line ) == 1;
+
+				} else {
+
+					this.chbPDetermin.Checked = false;
+
+				}
+
+				if ( ( line = reader.ReadLine() ) != null ) {
+
+					this.pm2cbBoku.Checked = Int32.Parse( line ) == 1;
+
+				} else {
+
+					this.pm2cbBoku.Checked = false;
 
 				}
 
