@@ -1169,7 +1169,7 @@ namespace App.Presets {
 
 		private void SelectAllOnCtrlA( object sender , System.Windows.Forms.KeyEventArgs e ) {
 
-			if ( e.Control == true && e.KeyValue == 65 ) {
+			if ( e.Control == true && e.KeyCode == Keys.A ) {
 
 				this.codeTextBox.SelectAll();
 
