@@ -113,13 +113,14 @@ namespace App.Tests
                     Assert.Null(FormDriver.Value(listing, address));
 
                 d.Text("txtRec").Text = "1.234";
-                d.Text("txtStm").Text = "12.34";
+                // 4.02 * 100 is 401.99... in double; the rounding makes it 402 (0x192).
+                d.Text("txtStm").Text = "4.02";
                 d.Text("txtMove").Text = "5";
                 listing = d.Generate();
                 Assert.Equal(0xD2, FormDriver.Value(listing, 0x0169321C));
                 Assert.Equal(0x04, FormDriver.Value(listing, 0x0169321D));
-                Assert.Equal(0xD2, FormDriver.Value(listing, 0x0169323E));
-                Assert.Equal(0x04, FormDriver.Value(listing, 0x0169323F));
+                Assert.Equal(0x92, FormDriver.Value(listing, 0x0169323E));
+                Assert.Equal(0x01, FormDriver.Value(listing, 0x0169323F));
                 Assert.Equal(5, FormDriver.Value(listing, 0x0169321A));
             }
         }
