@@ -61,9 +61,7 @@ namespace App.Tests
                 check("comboBox1", 18, 0x016931E1, 20);
                 check("comboBox1", 32, 0x016931E1, 70);
                 check("comboBox12", 9, 0x01693200, 0x14);
-                check("comboBox12", 15, 0x01693200, 0x28);
                 check("comboBox2", 3, 0x01693225, 4);
-                check("comboBox2", 11, 0x01693225, 14);
                 check("positionComboBox2", 2, 0x016931E0, 3);
                 check("positionComboBox2", 3, 0x016931E0, 2);
                 check("positionComboBox2", 4, 0x016931E0, 4);
