@@ -1172,6 +1172,7 @@ namespace App.Presets {
 			if ( e.Control == true && e.KeyCode == Keys.A ) {
 
 				this.codeTextBox.SelectAll();
+				e.Handled = true;
 
 			}
 

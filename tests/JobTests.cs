@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -251,8 +250,17 @@ namespace App.Tests
                 TextBox code = d.Text("codeTextBox");
                 d.Generate();
                 code.Select(0, 0);
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(code, new object[] { new KeyEventArgs(Keys.Control | Keys.A) });
+                d.Form.Activate();
+                code.Focus();
+                Application.DoEvents();
+                // A real key press through the X server, as a user gives it.
+                using (var key = System.Diagnostics.Process.Start("xdotool", "key --clearmodifiers ctrl+a"))
+                    key.WaitForExit();
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(25);
+                }
                 Assert.Equal(code.Text, code.SelectedText);
             }
         }
