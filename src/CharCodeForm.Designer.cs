@@ -2237,7 +2237,7 @@ namespace App.Presets
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(25, 12);
             this.label42.TabIndex = 0;
-            this.label42.Text = "PBc2";
+            this.label42.Text = "PBc ←";
             // 
             // cbPBc2
             // 
@@ -2260,7 +2260,7 @@ namespace App.Presets
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(19, 12);
             this.label43.TabIndex = 2;
-            this.label43.Text = "POp";
+            this.label43.Text = "POp ←";
             // 
             // cbPOp
             // 
@@ -2287,7 +2287,7 @@ namespace App.Presets
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(25, 12);
             this.label44.TabIndex = 4;
-            this.label44.Text = "PBc1";
+            this.label44.Text = "PBc ↙";
             // 
             // cbPBc1
             // 
@@ -2313,7 +2313,7 @@ namespace App.Presets
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(25, 12);
             this.label45.TabIndex = 6;
-            this.label45.Text = "POp7";
+            this.label45.Text = "POp ↙";
             // 
             // cbPOp7
             // 
@@ -2340,7 +2340,7 @@ namespace App.Presets
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(25, 12);
             this.label46.TabIndex = 8;
-            this.label46.Text = "PBc0";
+            this.label46.Text = "PBc ↓";
             // 
             // cbPBc0
             // 
@@ -2367,7 +2367,7 @@ namespace App.Presets
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(25, 12);
             this.label47.TabIndex = 10;
-            this.label47.Text = "POp6";
+            this.label47.Text = "POp ↓";
             // 
             // cbPOp6
             // 
@@ -2394,7 +2394,7 @@ namespace App.Presets
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(25, 12);
             this.label48.TabIndex = 12;
-            this.label48.Text = "PBc3";
+            this.label48.Text = "PBc ↘";
             // 
             // cbPBc3
             // 
@@ -2416,7 +2416,7 @@ namespace App.Presets
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(25, 12);
             this.label49.TabIndex = 14;
-            this.label49.Text = "POp5";
+            this.label49.Text = "POp ↘";
             // 
             // cbPOp5
             // 
@@ -2443,7 +2443,7 @@ namespace App.Presets
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(25, 12);
             this.label50.TabIndex = 16;
-            this.label50.Text = "PBc4";
+            this.label50.Text = "PBc →";
             // 
             // cbPBc4
             // 
@@ -2465,7 +2465,7 @@ namespace App.Presets
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(25, 12);
             this.label51.TabIndex = 18;
-            this.label51.Text = "POp4";
+            this.label51.Text = "POp →";
             // 
             // cbPOp4
             // 
