@@ -905,7 +905,8 @@ namespace App.Presets {
                         // The character's code is split into a low byte at the even address and a
                         // high byte at the odd one; for example, a code of 0x1234 gives 0x34 and
                         // 0x12.
-                        NormalMotion = charNibbleMap[ManChevya[i]];
+                        // A character that is not in the table keeps 0, as the padding does.
+                        charNibbleMap.TryGetValue(ManChevya[i], out NormalMotion);
                     }
                     int NormalMotionFirst = NormalMotion / 256;
                     int NormalMotionLast = NormalMotion % 256;
@@ -924,10 +925,9 @@ namespace App.Presets {
             }
 
             string BaseOfDanjoo = textBox1.Text;
-            if(BaseOfDanjoo.Length > 0) {
-                // There is no catch here, so non-numeric text throws out of the click handler
-                // before any listing is written.
-                int Danjoo = Int32.Parse(BaseOfDanjoo);
+            int Danjoo;
+            // Text that is not a number writes neither address, as empty text does.
+            if(BaseOfDanjoo.Length > 0 && Int32.TryParse(BaseOfDanjoo, out Danjoo)) {
                 // The length of the text, not its value, picks the byte at 0xDD: "7" gives 0x10,
                 // "42" gives 0x20, and "007" gives 0x30 with 7 at 0xDC. Text of four or more
                 // characters writes neither address.

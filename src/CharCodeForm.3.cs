@@ -331,13 +331,13 @@ void BuildGaugeCommands()
 	StringBuilder b = new StringBuilder();
 
 	string strV = txtRec.Text;
-	// "-.---" is the empty placeholder; it skips both bytes.
-	if( strV != "-.---" )
+	int iC;
+	// "-.---" is the empty placeholder; it skips both bytes, and so does text that is not a number.
+	if( strV != "-.---" && int.TryParse( strV.Replace(".",""), out iC ) )
 	{
 		// Removing the dot turns the text into an integer. It is split into low and high bytes,
 		// low first. For example, "1.234" gives 1234, so iL = 210 (0xD2) and iH = 4. The value
 		// must stay within 0 to 65535.
-		int iC = int.Parse( strV.Replace(".","") );
 		int iH = iC/256;
 		int iL = iC%256;
 		b.AppendLine("_L 0x0169321C 0x000000"+iL.ToString("X2"));
@@ -345,15 +345,15 @@ void BuildGaugeCommands()
 		fielderCodes[23671324] = iL;
 		fielderCodes[23671325] = iH;
 	}
-	if( txtMove.Text != "-" )
+	int iM;
+	if( txtMove.Text != "-" && int.TryParse( txtMove.Text, out iM ) )
 	{
-		int iM = int.Parse( txtMove.Text );
 		b.AppendLine("_L 0x0169321A 0x00"+iM.ToString("X6"));
 		fielderCodes[23671322] = iM;
 	}
-	if( txtSp.Text != "-" )
+	int iS;
+	if( txtSp.Text != "-" && int.TryParse( txtSp.Text, out iS ) )
 	{
-		int iS = int.Parse( txtSp.Text );
 		b.AppendLine("_L 0x0169321E 0x00"+iS.ToString("X6"));
 		fielderCodes[23671326] = iS;
 	}
@@ -364,11 +364,12 @@ void BuildRatioCommands()
 	StringBuilder b = new StringBuilder();
 
 	string strV = txtStm.Text;
-	// "--.--" is the empty placeholder; it writes nothing.
-	if( strV != "--.--" )
+	double sV;
+	// "--.--" is the empty placeholder; it writes nothing, and neither does text that is not a
+	// number.
+	if( strV != "--.--" && double.TryParse(strV, out sV) )
 	{
-		// double.Parse follows the current culture's decimal separator.
-		double sV = double.Parse(strV);
+		// double.TryParse follows the current culture's decimal separator.
 		// Scales by 100 and rounds. The 0.4999 absorbs floating error: "12.34" gives 1233.99...,
 		// which becomes 1234, written as 0xD2 then 0x04.
 		int iV = (int)(sV*100+0.4999);

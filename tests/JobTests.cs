@@ -43,6 +43,13 @@ namespace App.Tests
                 Assert.Equal(0x10, FormDriver.Value(listing, 0x016931DD));
                 Assert.Equal(0, FormDriver.Value(listing, 0x01693240));
                 Assert.Equal(2, d.Get<TabControl>("ca").SelectedIndex);
+
+                // A character that is not in the table is written as 0, as the padding is.
+                d.Text("nameTextBox").Text = "野Aア";
+                listing = d.Generate();
+                int[] gap = { 0x57, 0x0D, 0x00, 0x00, 0x79, 0x01 };
+                for (int i = 0; i < gap.Length; i++)
+                    Assert.Equal(gap[i], FormDriver.Value(listing, 0x016931CC + i));
             }
         }
 

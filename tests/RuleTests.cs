@@ -40,9 +40,13 @@ namespace App.Tests
                     Assert.Null(FormDriver.Value(listing, 0x016931CC));
                 }
 
+                // Text that is not a number writes neither address, as an empty box does.
+                d.Text("nameTextBox").Text = "野";
                 d.Text("textBox1").Text = "1a";
-                Assert.Throws<FormatException>(() => d.Click("生成"));
-                Assert.Equal("", d.Text("codeTextBox").Text);
+                string text = d.Generate();
+                Assert.Equal(0, FormDriver.Value(text, 0x016931DC));
+                Assert.Equal(0, FormDriver.Value(text, 0x016931DD));
+                Assert.Contains("_C0 Pawagacha_Pitcher_1", text);
             }
         }
 
@@ -120,6 +124,14 @@ namespace App.Tests
                 Assert.Equal(0x92, FormDriver.Value(listing, 0x0169323E));
                 Assert.Equal(0x01, FormDriver.Value(listing, 0x0169323F));
                 Assert.Equal(5, FormDriver.Value(listing, 0x0169321A));
+
+                // Text that is not a number writes nothing, as the placeholder does.
+                d.Text("txtRec").Text = "a.bcd";
+                d.Text("txtStm").Text = "x";
+                d.Text("txtMove").Text = "";
+                listing = d.Generate();
+                foreach (int address in new[] { 0x0169321A, 0x0169321C, 0x0169323E })
+                    Assert.Null(FormDriver.Value(listing, address));
             }
         }
 
