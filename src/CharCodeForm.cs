@@ -3242,16 +3242,14 @@ namespace App.Presets
             charNibbleMap['в'] = 576;
             charNibbleMap['б'] = 575;
             charNibbleMap['а'] = 574;
-            // Codes 573 down to 559 are '・' writes, except for one 'ч' at 567.
+            // Codes 573 down to 559 are '・' writes.
             charNibbleMap['・'] = 573;
             charNibbleMap['・'] = 572;
             charNibbleMap['・'] = 571;
             charNibbleMap['・'] = 570;
             charNibbleMap['・'] = 569;
             charNibbleMap['・'] = 568;
-            // This second 'ч' write comes after its 598 in the lowercase run. 'ч' therefore ends
-            // at 567, not at Ч 550 + 48, and no key keeps 598.
-            charNibbleMap['ч'] = 567;
+            charNibbleMap['・'] = 567;
             charNibbleMap['・'] = 566;
             charNibbleMap['・'] = 565;
             charNibbleMap['・'] = 564;
