@@ -913,7 +913,7 @@ namespace App.Presets {
                     // Slot i uses offsets 204 + 2i and 205 + 2i, so i = 0 gives 0xCC/0xCD and i =
                     // 8 gives 0xDC/0xDD. Those last two are the same keys the number block below
                     // writes, and since that block runs later it overwrites them whenever textBox1 has
-                    // text.
+                    // a number.
                     int baseSoktup = 2 * i + 204;
                     int bussa = 2 * i + 205;
                     tab1Code.AppendLine("_L 0x016931" + baseSoktup.ToString("X2") + " 0x000000" + NormalMotionLast.ToString("X2"));
