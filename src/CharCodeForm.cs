@@ -513,23 +513,23 @@ namespace App.Presets {
         /// selected (-1) the value is 0, which grades G.
         /// </summary>
         private void UpdateBattingGradeLabel(object sender, EventArgs e) {
-            int NormalChemistry = cbHot.SelectedIndex + 1;
-            if (NormalChemistry >= 14) {
+            int level = cbHot.SelectedIndex + 1;
+            if (level >= 14) {
                 bi.Text = "A";
             }
-            else if (NormalChemistry >= 12) {
+            else if (level >= 12) {
                 bi.Text = "B";
             }
-            else if (NormalChemistry >= 10) {
+            else if (level >= 10) {
                 bi.Text = "C";
             }
-            else if (NormalChemistry >= 8) {
+            else if (level >= 8) {
                 bi.Text = "D";
             }
-            else if (NormalChemistry >= 6) {
+            else if (level >= 6) {
                 bi.Text = "E";
             }
-            else if (NormalChemistry >= 4) {
+            else if (level >= 4) {
                 bi.Text = "F";
             }
             else {
@@ -542,27 +542,27 @@ namespace App.Presets {
         /// 30–64 F, and below 30 G, negatives included.
         /// </summary>
         private void UpdatePitchValueGrade(object sender, EventArgs e) {
-            int EchoVal = 0;
+            int value = 0;
             try {
-                EchoVal = Int32.Parse(textBox4.Text);
+                value = Int32.Parse(textBox4.Text);
             }
             catch { }
-            if (EchoVal >= 140) {
+            if (value >= 140) {
                 bh.Text = "A";
             }
-            else if (EchoVal >= 110) {
+            else if (value >= 110) {
                 bh.Text = "B";
             }
-            else if (EchoVal >= 95) {
+            else if (value >= 95) {
                 bh.Text = "C";
             }
-            else if (EchoVal >= 80) {
+            else if (value >= 80) {
                 bh.Text = "D";
             }
-            else if (EchoVal >= 65) {
+            else if (value >= 65) {
                 bh.Text = "E";
             }
-            else if (EchoVal >= 30) {
+            else if (value >= 30) {
                 bh.Text = "F";
             }
             else {
@@ -574,23 +574,23 @@ namespace App.Presets {
         /// Same scale as UpdateBattingGradeLabel, read from cbRun and shown in bg.
         /// </summary>
         private void UpdateSecondBattingGradeLabel(object sender, EventArgs e) {
-            int PlateClickAtack = cbRun.SelectedIndex + 1;
-            if (PlateClickAtack >= 14) {
+            int level = cbRun.SelectedIndex + 1;
+            if (level >= 14) {
                 bg.Text = "A";
             }
-            else if (PlateClickAtack >= 12) {
+            else if (level >= 12) {
                 bg.Text = "B";
             }
-            else if (PlateClickAtack >= 10) {
+            else if (level >= 10) {
                 bg.Text = "C";
             }
-            else if (PlateClickAtack >= 8) {
+            else if (level >= 8) {
                 bg.Text = "D";
             }
-            else if (PlateClickAtack >= 6) {
+            else if (level >= 6) {
                 bg.Text = "E";
             }
-            else if (PlateClickAtack >= 4) {
+            else if (level >= 4) {
                 bg.Text = "F";
             }
             else {
@@ -602,23 +602,23 @@ namespace App.Presets {
         /// Same scale as UpdateBattingGradeLabel, read from cbThrow and shown in bf.
         /// </summary>
         private void UpdateThirdBattingGradeLabel(object sender, EventArgs e) {
-            int PlateClickDuration = cbThrow.SelectedIndex + 1;
-            if (PlateClickDuration >= 14) {
+            int level = cbThrow.SelectedIndex + 1;
+            if (level >= 14) {
                 bf.Text = "A";
             }
-            else if (PlateClickDuration >= 12) {
+            else if (level >= 12) {
                 bf.Text = "B";
             }
-            else if (PlateClickDuration >= 10) {
+            else if (level >= 10) {
                 bf.Text = "C";
             }
-            else if (PlateClickDuration >= 8) {
+            else if (level >= 8) {
                 bf.Text = "D";
             }
-            else if (PlateClickDuration >= 6) {
+            else if (level >= 6) {
                 bf.Text = "E";
             }
-            else if (PlateClickDuration >= 4) {
+            else if (level >= 4) {
                 bf.Text = "F";
             }
             else {
@@ -630,23 +630,23 @@ namespace App.Presets {
         /// Same scale as UpdateBattingGradeLabel, read from cbDefn and shown in be.
         /// </summary>
         private void UpdateFourthBattingGradeLabel(object sender, EventArgs e) {
-            int BowAtack = cbDefn.SelectedIndex + 1;
-            if (BowAtack >= 14) {
+            int level = cbDefn.SelectedIndex + 1;
+            if (level >= 14) {
                 be.Text = "A";
             }
-            else if (BowAtack >= 12) {
+            else if (level >= 12) {
                 be.Text = "B";
             }
-            else if (BowAtack >= 10) {
+            else if (level >= 10) {
                 be.Text = "C";
             }
-            else if (BowAtack >= 8) {
+            else if (level >= 8) {
                 be.Text = "D";
             }
-            else if (BowAtack >= 6) {
+            else if (level >= 6) {
                 be.Text = "E";
             }
-            else if (BowAtack >= 4) {
+            else if (level >= 4) {
                 be.Text = "F";
             }
             else {
@@ -658,23 +658,23 @@ namespace App.Presets {
         /// Same scale as UpdateBattingGradeLabel, read from cbErr and shown in bd.
         /// </summary>
         private void UpdateFifthBattingGradeLabel(object sender, EventArgs e) {
-            int BowDuration = cbErr.SelectedIndex + 1;
-            if (BowDuration >= 14) {
+            int level = cbErr.SelectedIndex + 1;
+            if (level >= 14) {
                 bd.Text = "A";
             }
-            else if (BowDuration >= 12) {
+            else if (level >= 12) {
                 bd.Text = "B";
             }
-            else if (BowDuration >= 10) {
+            else if (level >= 10) {
                 bd.Text = "C";
             }
-            else if (BowDuration >= 8) {
+            else if (level >= 8) {
                 bd.Text = "D";
             }
-            else if (BowDuration >= 6) {
+            else if (level >= 6) {
                 bd.Text = "E";
             }
-            else if (BowDuration >= 4) {
+            else if (level >= 4) {
                 bd.Text = "F";
             }
             else {
@@ -687,27 +687,27 @@ namespace App.Presets {
         /// 100 G. Text that cannot be parsed counts as 0.
         /// </summary>
         private void UpdateSpeedGrade(object sender, EventArgs e) {
-            int BatterBatanormalAfterVal = 0;
+            int value = 0;
             try {
-                BatterBatanormalAfterVal = Int32.Parse(textBox5.Text);
+                value = Int32.Parse(textBox5.Text);
             }
             catch { }
-            if (BatterBatanormalAfterVal >= 180) {
+            if (value >= 180) {
                 dh.Text = "A";
             }
-            else if (BatterBatanormalAfterVal >= 155) {
+            else if (value >= 155) {
                 dh.Text = "B";
             }
-            else if (BatterBatanormalAfterVal >= 135) {
+            else if (value >= 135) {
                 dh.Text = "C";
             }
-            else if (BatterBatanormalAfterVal >= 120) {
+            else if (value >= 120) {
                 dh.Text = "D";
             }
-            else if (BatterBatanormalAfterVal >= 110) {
+            else if (value >= 110) {
                 dh.Text = "E";
             }
-            else if (BatterBatanormalAfterVal >= 100) {
+            else if (value >= 100) {
                 dh.Text = "F";
             }
             else {
@@ -720,27 +720,27 @@ namespace App.Presets {
         /// Text that cannot be parsed counts as 0.
         /// </summary>
         private void UpdatePowerGrade(object sender, EventArgs e) {
-            int BatterCheckSwingVal = 0;
+            int value = 0;
             try {
-                BatterCheckSwingVal = Int32.Parse(textBox6.Text);
+                value = Int32.Parse(textBox6.Text);
             }
             catch { }
-            if (BatterCheckSwingVal >= 150) {
+            if (value >= 150) {
                 dg.Text = "A";
             }
-            else if (BatterCheckSwingVal >= 110) {
+            else if (value >= 110) {
                 dg.Text = "B";
             }
-            else if (BatterCheckSwingVal >= 80) {
+            else if (value >= 80) {
                 dg.Text = "C";
             }
-            else if (BatterCheckSwingVal >= 60) {
+            else if (value >= 60) {
                 dg.Text = "D";
             }
-            else if (BatterCheckSwingVal >= 30) {
+            else if (value >= 30) {
                 dg.Text = "E";
             }
-            else if (BatterCheckSwingVal >= 15) {
+            else if (value >= 15) {
                 dg.Text = "F";
             }
             else {
@@ -786,43 +786,43 @@ namespace App.Presets {
 
             int partNo = 1;
             int row = 0;
-            StringBuilder arr = new StringBuilder();
-            string Stadium = "";
-            int addrVal = 0;
+            StringBuilder listing = new StringBuilder();
+            string modeName = "";
+            int addressOffset = 0;
             // The first checked option wins. If none of the five is checked, the mode is
-            // "Pawagacha" and addrVal stays 0, so addresses print exactly as stored.
+            // "Pawagacha" and addressOffset stays 0, so addresses print exactly as stored.
             if (modeMenuItem1.Checked) {
-                Stadium = "ArrangeP";
-                addrVal = -9767800;
+                modeName = "ArrangeP";
+                addressOffset = -9767800;
             }
             else if (modeMenuItem2.Checked) {
-                Stadium = "ArrangeF";
-                addrVal = -9764920;
+                modeName = "ArrangeF";
+                addressOffset = -9764920;
             }
             else if (modeMenuItem3.Checked) {
-                Stadium = "OriginalP";
-                addrVal = -20840812;
+                modeName = "OriginalP";
+                addressOffset = -20840812;
             }
             else if (modeMenuItem4.Checked) {
-                Stadium = "OriginalF";
-                addrVal = -20837932;
+                modeName = "OriginalF";
+                addressOffset = -20837932;
             }
             else if (modeMenuItem5.Checked) {
-                Stadium = "MyLife";
-                addrVal = -16519876;
+                modeName = "MyLife";
+                addressOffset = -16519876;
             }
             else {
-                Stadium = "Pawagacha";
+                modeName = "Pawagacha";
             }
 
-            arr.Append("_C0 " + Stadium + "_Fielder");
+            listing.Append("_C0 " + modeName + "_Fielder");
 
             // Non-empty txtNumber text is inserted verbatim between the kind and the block number in
             // every header.
             if (txtNumber.TextLength != 0) {
-                arr.Append("_" + txtNumber.Text);
+                listing.Append("_" + txtNumber.Text);
             }
-            arr.AppendLine("_" + partNo++);
+            listing.AppendLine("_" + partNo++);
 
             foreach(KeyValuePair<int, int> entry in fielderCodes) {
 
@@ -831,17 +831,17 @@ namespace App.Presets {
                 // each and block 3 with 5 lines. An empty dictionary still prints its "_1" header
                 // with no lines.
                 if (row >= 30) {
-                    arr.Append("_C0 " + Stadium + "_Fielder");
+                    listing.Append("_C0 " + modeName + "_Fielder");
                     if (txtNumber.TextLength != 0) {
-                        arr.Append("_" + txtNumber.Text);
+                        listing.Append("_" + txtNumber.Text);
                     }
-                    arr.AppendLine("_" + partNo++);
+                    listing.AppendLine("_" + partNo++);
                     row = 0;
                 }
                 // Each stored key is shifted by the mode's offset. Both address and value print as
                 // eight upper-case hex digits.
-                int addr = entry.Key + addrVal;
-                arr.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
+                int addr = entry.Key + addressOffset;
+                listing.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
                 row++;
 
            }
@@ -851,29 +851,29 @@ namespace App.Presets {
             partNo = 1;
             row = 0;
 
-            arr.Append("_C0 " + Stadium + "_Pitcher");
+            listing.Append("_C0 " + modeName + "_Pitcher");
             if (txtNumber.TextLength != 0) {
-                arr.Append("_" + txtNumber.Text);
+                listing.Append("_" + txtNumber.Text);
             }
-            arr.AppendLine("_" + partNo++);
+            listing.AppendLine("_" + partNo++);
 
             foreach (KeyValuePair<int, int> entry in pitcherCodes) {
                
                 if (row >= 30) {
-                    arr.Append("_C0 " + Stadium + "_Pitcher");
+                    listing.Append("_C0 " + modeName + "_Pitcher");
                     if (txtNumber.TextLength != 0) {
-                        arr.Append("_" + txtNumber.Text);
+                        listing.Append("_" + txtNumber.Text);
                     }
-                    arr.AppendLine("_" + partNo++);
+                    listing.AppendLine("_" + partNo++);
                     row = 0;
                 }
-                int addr = entry.Key + addrVal;
-                arr.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
+                int addr = entry.Key + addressOffset;
+                listing.AppendLine("_L 0x" + addr.ToString("X8") + " 0x" + entry.Value.ToString("X8"));
                 row++;
 
             }
 
-            codeTextBox.AppendText(arr.ToString());
+            codeTextBox.AppendText(listing.ToString());
             
         }
 
@@ -893,72 +893,72 @@ namespace App.Presets {
 
             tab1Code.AppendLine("_1");
 
-            string ManChevya = nameTextBox.Text;
+            string name = nameTextBox.Text;
             // An empty name writes none of the name addresses. A non-empty name always writes all
             // nine character slots, padding with 0 past its end and ignoring any characters after
             // the ninth.
-            if (ManChevya.Length != 0) {
+            if (name.Length != 0) {
 
                 for (int i = 0; i < 9; i++) {
-                    int NormalMotion = 0;
-                    if (i < ManChevya.Length) {
+                    int code = 0;
+                    if (i < name.Length) {
                         // The character's code is split into a low byte at the even address and a
                         // high byte at the odd one; for example, a code of 0x1234 gives 0x34 and
                         // 0x12.
                         // A character that is not in the table keeps 0, as the padding does.
-                        charNibbleMap.TryGetValue(ManChevya[i], out NormalMotion);
+                        charNibbleMap.TryGetValue(name[i], out code);
                     }
-                    int NormalMotionFirst = NormalMotion / 256;
-                    int NormalMotionLast = NormalMotion % 256;
+                    int highByte = code / 256;
+                    int lowByte = code % 256;
                     // Slot i uses offsets 204 + 2i and 205 + 2i, so i = 0 gives 0xCC/0xCD and i =
                     // 8 gives 0xDC/0xDD. Those last two are the same keys the number block below
                     // writes, and since that block runs later it overwrites them whenever textBox1 has
                     // a number.
-                    int baseSoktup = 2 * i + 204;
-                    int bussa = 2 * i + 205;
-                    tab1Code.AppendLine("_L 0x016931" + baseSoktup.ToString("X2") + " 0x000000" + NormalMotionLast.ToString("X2"));
-                    tab1Code.AppendLine("_L 0x016931" + bussa.ToString("X2") + " 0x000000" + NormalMotionFirst.ToString("X2"));
-                    fielderCodes[23671040 + baseSoktup] = NormalMotionLast;
-                    fielderCodes[23671040 + bussa] = NormalMotionFirst;
+                    int lowOffset = 2 * i + 204;
+                    int highOffset = 2 * i + 205;
+                    tab1Code.AppendLine("_L 0x016931" + lowOffset.ToString("X2") + " 0x000000" + lowByte.ToString("X2"));
+                    tab1Code.AppendLine("_L 0x016931" + highOffset.ToString("X2") + " 0x000000" + highByte.ToString("X2"));
+                    fielderCodes[23671040 + lowOffset] = lowByte;
+                    fielderCodes[23671040 + highOffset] = highByte;
                 }
             
             }
 
-            string BaseOfDanjoo = textBox1.Text;
-            int Danjoo;
+            string numberText = textBox1.Text;
+            int number;
             // Text that is not a number writes neither address, as empty text does.
-            if(BaseOfDanjoo.Length > 0 && Int32.TryParse(BaseOfDanjoo, out Danjoo)) {
+            if(numberText.Length > 0 && Int32.TryParse(numberText, out number)) {
                 // The length of the text, not its value, picks the byte at 0xDD: "7" gives 0x10,
                 // "42" gives 0x20, and "007" gives 0x30 with 7 at 0xDC. Text of four or more
                 // characters writes neither address.
-                switch(BaseOfDanjoo.Length) {
+                switch(numberText.Length) {
                     case 1:
-                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + number.ToString("X3"));
                         tab1Code.AppendLine("_L 0x016931DD 0x00000010");
-                        fielderCodes[23671260] = Danjoo;
+                        fielderCodes[23671260] = number;
                         fielderCodes[23671261] = 0x10;
                         break;
                     case 2:
-                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + number.ToString("X3"));
                         tab1Code.AppendLine("_L 0x016931DD 0x00000020");
-                        fielderCodes[23671260] = Danjoo;
+                        fielderCodes[23671260] = number;
                         fielderCodes[23671261] = 0x20;
                         break;
                     case 3:
-                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + Danjoo.ToString("X3"));
-                        fielderCodes[23671260] = Danjoo;
-                        // For three digits, the low nibble at 0xDD carries Danjoo / 256. For
+                        tab1Code.AppendLine("_L 0x016931DC 0x00000" + number.ToString("X3"));
+                        fielderCodes[23671260] = number;
+                        // For three digits, the low nibble at 0xDD carries number / 256. For
                         // example, "300" stores 300 (0x12C) at 0xDC and 0x31 at 0xDD, and every
                         // value from 768 up takes 0x33.
-                        if (Danjoo < 256) {
+                        if (number < 256) {
                             tab1Code.AppendLine("_L 0x016931DD 0x00000030");
                             fielderCodes[23671261] = 0x30;
                         }
-                        else if (Danjoo < 256 * 2) {
+                        else if (number < 256 * 2) {
                             tab1Code.AppendLine("_L 0x016931DD 0x00000031");
                             fielderCodes[23671261] = 0x31;
                         }
-                        else if (Danjoo < 256 * 3) {
+                        else if (number < 256 * 3) {
                             tab1Code.AppendLine("_L 0x016931DD 0x00000032");
                             fielderCodes[23671261] = 0x32;
                         }
@@ -971,13 +971,13 @@ namespace App.Presets {
             }
 
             // The positionComboBox0 and positionComboBox1 indices are stored unchanged and always written.
-            int cheriSokdo = positionComboBox0.SelectedIndex;
-            tab1Code.AppendLine("_L 0x016931DE 0x0000000" + cheriSokdo.ToString("X1"));
-            fielderCodes[23671262] = cheriSokdo;
+            int valueDE = positionComboBox0.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931DE 0x0000000" + valueDE.ToString("X1"));
+            fielderCodes[23671262] = valueDE;
 
-            int chakgeuk = positionComboBox1.SelectedIndex;
-            tab1Code.AppendLine("_L 0x016931DF 0x0000000" + chakgeuk.ToString("X1"));
-            fielderCodes[23671263] = chakgeuk;
+            int valueDF = positionComboBox1.SelectedIndex;
+            tab1Code.AppendLine("_L 0x016931DF 0x0000000" + valueDF.ToString("X1"));
+            fielderCodes[23671263] = valueDF;
 
             int valueE0 = positionComboBox2.SelectedIndex;
             // Indices 2 and 3 are swapped before storing, and every other index passes through.
