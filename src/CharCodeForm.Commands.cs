@@ -56,33 +56,33 @@ void BuildFielderCommands()
 	}
 
 	// Needs a selected item that parses as an integer; otherwise the cast or int.Parse throws.
-	int ih = int.Parse( (string)cbHot.SelectedItem );
-	b.AppendLine("_L 0x01693228 0x0000000"+ih.ToString("X1"));
-	fielderCodes[23671336] = ih;
+	int hot = int.Parse( (string)cbHot.SelectedItem );
+	b.AppendLine("_L 0x01693228 0x0000000"+hot.ToString("X1"));
+	fielderCodes[23671336] = hot;
 
-	int dp = int.Parse( (string)cbDefn.SelectedItem );
-	b.AppendLine("_L 0x01693229 0x0000000"+dp.ToString("X1"));
-	fielderCodes[23671337] = dp;
+	int defn = int.Parse( (string)cbDefn.SelectedItem );
+	b.AppendLine("_L 0x01693229 0x0000000"+defn.ToString("X1"));
+	fielderCodes[23671337] = defn;
 
-	int xi = int.Parse( (string)cbXfactor.SelectedItem );
-	b.AppendLine("_L 0x0169322A 0x0000000"+xi.ToString("X1"));
-	fielderCodes[23671338] = xi;
+	int xfactor = int.Parse( (string)cbXfactor.SelectedItem );
+	b.AppendLine("_L 0x0169322A 0x0000000"+xfactor.ToString("X1"));
+	fielderCodes[23671338] = xfactor;
 
-	int ce = int.Parse( (string)cbConvert.SelectedItem );
-	b.AppendLine("_L 0x0169322B 0x0000000"+ce.ToString("X1"));
-	fielderCodes[23671339] = ce;
+	int convert = int.Parse( (string)cbConvert.SelectedItem );
+	b.AppendLine("_L 0x0169322B 0x0000000"+convert.ToString("X1"));
+	fielderCodes[23671339] = convert;
 
-	int dr = int.Parse( (string)cbRun.SelectedItem );
-	b.AppendLine("_L 0x0169322C 0x0000000"+dr.ToString("X1"));
-	fielderCodes[23671340] = dr;
+	int run = int.Parse( (string)cbRun.SelectedItem );
+	b.AppendLine("_L 0x0169322C 0x0000000"+run.ToString("X1"));
+	fielderCodes[23671340] = run;
 
-	int en = int.Parse( (string)cbErr.SelectedItem );
-	b.AppendLine("_L 0x0169322D 0x0000000"+en.ToString("X1"));
-	fielderCodes[23671341] = en;
+	int err = int.Parse( (string)cbErr.SelectedItem );
+	b.AppendLine("_L 0x0169322D 0x0000000"+err.ToString("X1"));
+	fielderCodes[23671341] = err;
 
-	int dT = int.Parse( (string)cbThrow.SelectedItem );
-	b.AppendLine("_L 0x0169322E 0x0000000"+dT.ToString("X1"));
-	fielderCodes[23671342] = dT;
+	int throwing = int.Parse( (string)cbThrow.SelectedItem );
+	b.AppendLine("_L 0x0169322E 0x0000000"+throwing.ToString("X1"));
+	fielderCodes[23671342] = throwing;
 }
 
 void BuildPitcher1Commands()
@@ -676,9 +676,7 @@ void BuildBatterFlagCommands()
 
 	// Modifier2 takes the upper nibble of nb5 above the 1, 2, 4 and 8 bits used by Star, Creaz and
 	// Sp. For example, index 3 gives 0x30. Indexes must stay within 0 to 15 to fit the byte.
-	int m = pm2cbModifier2.SelectedIndex;
-	m *= 16;
-	nb5 += m;
+	nb5 += pm2cbModifier2.SelectedIndex * 16;
 
 	b.AppendLine("_L 0x01693260 0x00"+nb0.ToString("X6"));
 	b.AppendLine("_L 0x01693261 0x00"+nb1.ToString("X6"));
