@@ -150,9 +150,7 @@ namespace App.Presets {
 
 			}
 
-			int level = highest;
-
-				switch ( level ) {
+				switch ( highest ) {
 
 					case (3) : this.subPositionComboBox.Items[0] = "サブポジ2";
 						break;
@@ -188,694 +186,694 @@ namespace App.Presets {
 
 		private void SaveLayout( string path ) {
 
-			using ( StreamWriter writer = new StreamWriter( path , (bool) false , Encoding.GetEncoding( "Shift_JIS" ) ) ) {
+			using ( StreamWriter writer = new StreamWriter( path , false , Encoding.GetEncoding( "Shift_JIS" ) ) ) {
 
-				writer.WriteLine( (string)( this.textBox1.Text ) );
-				writer.WriteLine( (string)( this.txtNumber.Text ) );
-				writer.WriteLine( (string)( this.textBox3.Text ) );
-				writer.WriteLine( (string)( this.textBox4.Text ) );
-				writer.WriteLine( (string)( this.textBox5.Text ) );
-				writer.WriteLine( (string)( this.textBox6.Text ) );
-				writer.WriteLine( (string)( this.textBox7.Text ) );
-				writer.WriteLine( (string)( this.txtMove.Text ) );
-				writer.WriteLine( (string)( this.txtRec.Text ) );
-				writer.WriteLine( (string)( this.txtSp.Text ) );
-				writer.WriteLine( (string)( this.txtStm.Text ) );
-				writer.WriteLine( (string)( this.nameTextBox.Text ) );
-				writer.WriteLine( (string)( this.txtPass.Text ) );
-				writer.WriteLine( (string)( this.txtRes.Text ) );
-				writer.WriteLine( (int)( this.mainPositionComboBox.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox0.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox1.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox1.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPSpeed.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox4.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox5.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox6.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox7.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox8.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox9.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox10.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox11.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox12.SelectedIndex ) );
-				writer.WriteLine( (int)( this.comboBox13.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbEye.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbMth.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbSpd.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbLook.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbBody.SelectedIndex ) );
-				writer.WriteLine( (int)( this.boxSkin.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbHot.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbDefn.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbXfactor.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbConvert.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbRun.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbErr.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbThrow.SelectedIndex ) );
-				writer.WriteLine( (int)( this.boxPSkin.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPOp.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPOp7.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPOp6.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPOp5.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPOp4.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPBc0.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPBc1.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPBc2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPBc3.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPBc4.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPWType.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPWTypeApp.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPVa.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPVe.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPVs.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPCtrl.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPSpin.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPSprt.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPRise.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPFeint.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPMove.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPTSpd.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPMijime.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPRP.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPTimePitch.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPFreq.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPAiming.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPM2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPTurn.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPTenkawariAll.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPCombo.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbPCool.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbAiDir.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbNogoche.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbHiki.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbWhip.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbShin.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbSp.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbCreaz.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbReac.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbNero.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbIkari.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbBp.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbFocus.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbBatBatt.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbFirst.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbLift.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbModifier.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbSp2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbNervous.SelectedIndex ) );
-				writer.WriteLine( (int)( this.pm2cbModifier2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTuran.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTBunqiki.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTPosi.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTWaza.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTSystem.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTColor.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter1.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter3.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter4.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter5.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox2.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox3.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox4.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox5.SelectedIndex ) );
-				writer.WriteLine( (int)( this.positionComboBox6.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter6.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter7.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter8.SelectedIndex ) );
-				writer.WriteLine( (int)( this.cbTMeter9.SelectedIndex ) );
+				writer.WriteLine( this.textBox1.Text );
+				writer.WriteLine( this.txtNumber.Text );
+				writer.WriteLine( this.textBox3.Text );
+				writer.WriteLine( this.textBox4.Text );
+				writer.WriteLine( this.textBox5.Text );
+				writer.WriteLine( this.textBox6.Text );
+				writer.WriteLine( this.textBox7.Text );
+				writer.WriteLine( this.txtMove.Text );
+				writer.WriteLine( this.txtRec.Text );
+				writer.WriteLine( this.txtSp.Text );
+				writer.WriteLine( this.txtStm.Text );
+				writer.WriteLine( this.nameTextBox.Text );
+				writer.WriteLine( this.txtPass.Text );
+				writer.WriteLine( this.txtRes.Text );
+				writer.WriteLine( this.mainPositionComboBox.SelectedIndex );
+				writer.WriteLine( this.positionComboBox0.SelectedIndex );
+				writer.WriteLine( this.positionComboBox1.SelectedIndex );
+				writer.WriteLine( this.comboBox1.SelectedIndex );
+				writer.WriteLine( this.comboBox2.SelectedIndex );
+				writer.WriteLine( this.cbPSpeed.SelectedIndex );
+				writer.WriteLine( this.comboBox4.SelectedIndex );
+				writer.WriteLine( this.comboBox5.SelectedIndex );
+				writer.WriteLine( this.comboBox6.SelectedIndex );
+				writer.WriteLine( this.comboBox7.SelectedIndex );
+				writer.WriteLine( this.comboBox8.SelectedIndex );
+				writer.WriteLine( this.comboBox9.SelectedIndex );
+				writer.WriteLine( this.comboBox10.SelectedIndex );
+				writer.WriteLine( this.comboBox11.SelectedIndex );
+				writer.WriteLine( this.comboBox12.SelectedIndex );
+				writer.WriteLine( this.comboBox13.SelectedIndex );
+				writer.WriteLine( this.cbEye.SelectedIndex );
+				writer.WriteLine( this.cbMth.SelectedIndex );
+				writer.WriteLine( this.cbSpd.SelectedIndex );
+				writer.WriteLine( this.cbLook.SelectedIndex );
+				writer.WriteLine( this.cbBody.SelectedIndex );
+				writer.WriteLine( this.boxSkin.SelectedIndex );
+				writer.WriteLine( this.cbHot.SelectedIndex );
+				writer.WriteLine( this.cbDefn.SelectedIndex );
+				writer.WriteLine( this.cbXfactor.SelectedIndex );
+				writer.WriteLine( this.cbConvert.SelectedIndex );
+				writer.WriteLine( this.cbRun.SelectedIndex );
+				writer.WriteLine( this.cbErr.SelectedIndex );
+				writer.WriteLine( this.cbThrow.SelectedIndex );
+				writer.WriteLine( this.boxPSkin.SelectedIndex );
+				writer.WriteLine( this.cbPOp.SelectedIndex );
+				writer.WriteLine( this.cbPOp7.SelectedIndex );
+				writer.WriteLine( this.cbPOp6.SelectedIndex );
+				writer.WriteLine( this.cbPOp5.SelectedIndex );
+				writer.WriteLine( this.cbPOp4.SelectedIndex );
+				writer.WriteLine( this.cbPBc0.SelectedIndex );
+				writer.WriteLine( this.cbPBc1.SelectedIndex );
+				writer.WriteLine( this.cbPBc2.SelectedIndex );
+				writer.WriteLine( this.cbPBc3.SelectedIndex );
+				writer.WriteLine( this.cbPBc4.SelectedIndex );
+				writer.WriteLine( this.cbPWType.SelectedIndex );
+				writer.WriteLine( this.cbPWTypeApp.SelectedIndex );
+				writer.WriteLine( this.cbPVa.SelectedIndex );
+				writer.WriteLine( this.cbPVe.SelectedIndex );
+				writer.WriteLine( this.cbPVs.SelectedIndex );
+				writer.WriteLine( this.cbPCtrl.SelectedIndex );
+				writer.WriteLine( this.cbPSpin.SelectedIndex );
+				writer.WriteLine( this.cbPSprt.SelectedIndex );
+				writer.WriteLine( this.cbPRise.SelectedIndex );
+				writer.WriteLine( this.cbPFeint.SelectedIndex );
+				writer.WriteLine( this.cbPMove.SelectedIndex );
+				writer.WriteLine( this.cbPTSpd.SelectedIndex );
+				writer.WriteLine( this.cbPMijime.SelectedIndex );
+				writer.WriteLine( this.cbPRP.SelectedIndex );
+				writer.WriteLine( this.cbPTimePitch.SelectedIndex );
+				writer.WriteLine( this.cbPFreq.SelectedIndex );
+				writer.WriteLine( this.cbPAiming.SelectedIndex );
+				writer.WriteLine( this.cbPM2.SelectedIndex );
+				writer.WriteLine( this.cbPTurn.SelectedIndex );
+				writer.WriteLine( this.cbPTenkawariAll.SelectedIndex );
+				writer.WriteLine( this.cbPCombo.SelectedIndex );
+				writer.WriteLine( this.cbPCool.SelectedIndex );
+				writer.WriteLine( this.cbAiDir.SelectedIndex );
+				writer.WriteLine( this.pm2cbNogoche.SelectedIndex );
+				writer.WriteLine( this.pm2cbHiki.SelectedIndex );
+				writer.WriteLine( this.pm2cbWhip.SelectedIndex );
+				writer.WriteLine( this.pm2cbShin.SelectedIndex );
+				writer.WriteLine( this.pm2cbSp.SelectedIndex );
+				writer.WriteLine( this.pm2cbCreaz.SelectedIndex );
+				writer.WriteLine( this.pm2cbReac.SelectedIndex );
+				writer.WriteLine( this.pm2cbNero.SelectedIndex );
+				writer.WriteLine( this.pm2cbIkari.SelectedIndex );
+				writer.WriteLine( this.pm2cbBp.SelectedIndex );
+				writer.WriteLine( this.pm2cbFocus.SelectedIndex );
+				writer.WriteLine( this.pm2cbBatBatt.SelectedIndex );
+				writer.WriteLine( this.pm2cbFirst.SelectedIndex );
+				writer.WriteLine( this.pm2cbLift.SelectedIndex );
+				writer.WriteLine( this.pm2cbModifier.SelectedIndex );
+				writer.WriteLine( this.pm2cbSp2.SelectedIndex );
+				writer.WriteLine( this.pm2cbNervous.SelectedIndex );
+				writer.WriteLine( this.pm2cbModifier2.SelectedIndex );
+				writer.WriteLine( this.cbTuran.SelectedIndex );
+				writer.WriteLine( this.cbTBunqiki.SelectedIndex );
+				writer.WriteLine( this.cbTPosi.SelectedIndex );
+				writer.WriteLine( this.cbTWaza.SelectedIndex );
+				writer.WriteLine( this.cbTSystem.SelectedIndex );
+				writer.WriteLine( this.cbTColor.SelectedIndex );
+				writer.WriteLine( this.cbTMeter1.SelectedIndex );
+				writer.WriteLine( this.cbTMeter2.SelectedIndex );
+				writer.WriteLine( this.cbTMeter3.SelectedIndex );
+				writer.WriteLine( this.cbTMeter4.SelectedIndex );
+				writer.WriteLine( this.cbTMeter5.SelectedIndex );
+				writer.WriteLine( this.positionComboBox2.SelectedIndex );
+				writer.WriteLine( this.positionComboBox3.SelectedIndex );
+				writer.WriteLine( this.positionComboBox4.SelectedIndex );
+				writer.WriteLine( this.positionComboBox5.SelectedIndex );
+				writer.WriteLine( this.positionComboBox6.SelectedIndex );
+				writer.WriteLine( this.cbTMeter6.SelectedIndex );
+				writer.WriteLine( this.cbTMeter7.SelectedIndex );
+				writer.WriteLine( this.cbTMeter8.SelectedIndex );
+				writer.WriteLine( this.cbTMeter9.SelectedIndex );
 
 				if ( this.cbPNoDep.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPSlid.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPSlid2.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPDrop.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPIShift.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPOShift.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPVanish.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPRP.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPCrty.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPStar.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPFlexTic.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPFirmTic.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPGutsy.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPWild.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPXPitch.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPCoach.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPWander.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.hcbPYou.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPRoll.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPAngle.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPCoolHead.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPVsLeft.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPVsRight.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.cbPVsCross.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPCut.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPPow.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPSecond.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPShunpu.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPTimePitchEx.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPRhythm.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPStamina.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chkPStealTic.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbGentle2.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbDeci.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbWhipLow.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbMadeStay.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbBoy.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbCoffee.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbIScream.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbheel.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2chbEntou.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbSp3.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2chbMamemaki.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbUraNage.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbStim.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbKekkai.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2chbWatashi2.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbkami.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbGoodWork.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbStar.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbChange.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbSp4.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 
-				writer.WriteLine( (int)( this.cbPSpeedSub.SelectedIndex ) );
+				writer.WriteLine( this.cbPSpeedSub.SelectedIndex );
 
 				if ( this.chbPGojikan.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPEnd.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPTheMark.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.chbPDetermin.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
 				if ( this.pm2cbBoku.Checked == true ) {
 
-					writer.WriteLine( (string)( "1" ) );
+					writer.WriteLine( "1" );
 
 				} else {
 
-					writer.WriteLine( (string)( "0" ) );
+					writer.WriteLine( "0" );
 
 				}
 
@@ -889,121 +887,121 @@ namespace App.Presets {
 
 				using ( StreamReader reader = new StreamReader( path , Encoding.GetEncoding( "Shift_JIS" ) ) ) {
 
-				this.textBox1.Text = (string)( reader.ReadLine() );
-				this.txtNumber.Text = (string)( reader.ReadLine() );
-				this.textBox3.Text = (string)( reader.ReadLine() );
-				this.textBox4.Text = (string)( reader.ReadLine() );
-				this.textBox5.Text = (string)( reader.ReadLine() );
-				this.textBox6.Text = (string)( reader.ReadLine() );
-				this.textBox7.Text = (string)( reader.ReadLine() );
-				this.txtMove.Text = (string)( reader.ReadLine() );
-				this.txtRec.Text = (string)( reader.ReadLine() );
-				this.txtSp.Text = (string)( reader.ReadLine() );
-				this.txtStm.Text = (string)( reader.ReadLine() );
-				this.nameTextBox.Text = (string)( reader.ReadLine() );
-				this.txtPass.Text = (string)( reader.ReadLine() );
-				this.txtRes.Text = (string)( reader.ReadLine() );
-				this.mainPositionComboBox.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox0.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPSpeed.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox7.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox8.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox9.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox10.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox11.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox12.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.comboBox13.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbEye.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbMth.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbSpd.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbLook.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbBody.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.boxSkin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbHot.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbDefn.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbXfactor.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbConvert.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbRun.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbErr.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbThrow.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.boxPSkin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPOp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPOp7.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPOp6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPOp5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPOp4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPBc0.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPBc1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPBc2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPBc3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPBc4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPWType.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPWTypeApp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPVa.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPVe.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPVs.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPCtrl.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPSpin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPSprt.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPRise.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPFeint.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPMove.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPTSpd.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPMijime.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPRP.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPTimePitch.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPFreq.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPAiming.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPM2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPTurn.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPTenkawariAll.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPCombo.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbPCool.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbAiDir.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbNogoche.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbHiki.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbWhip.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbShin.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbSp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbCreaz.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbReac.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbNero.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbIkari.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbBp.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbFocus.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbBatBatt.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbFirst.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbLift.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbModifier.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbSp2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbNervous.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.pm2cbModifier2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTuran.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTBunqiki.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTPosi.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTWaza.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTSystem.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTColor.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter1.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox2.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox3.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox4.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox5.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.positionComboBox6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter6.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter7.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter8.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
-				this.cbTMeter9.SelectedIndex = (int)( Int32.Parse( reader.ReadLine() ) );
+				this.textBox1.Text = reader.ReadLine();
+				this.txtNumber.Text = reader.ReadLine();
+				this.textBox3.Text = reader.ReadLine();
+				this.textBox4.Text = reader.ReadLine();
+				this.textBox5.Text = reader.ReadLine();
+				this.textBox6.Text = reader.ReadLine();
+				this.textBox7.Text = reader.ReadLine();
+				this.txtMove.Text = reader.ReadLine();
+				this.txtRec.Text = reader.ReadLine();
+				this.txtSp.Text = reader.ReadLine();
+				this.txtStm.Text = reader.ReadLine();
+				this.nameTextBox.Text = reader.ReadLine();
+				this.txtPass.Text = reader.ReadLine();
+				this.txtRes.Text = reader.ReadLine();
+				this.mainPositionComboBox.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox0.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox1.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox1.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPSpeed.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox4.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox5.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox6.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox7.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox8.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox9.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox10.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox11.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox12.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.comboBox13.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbEye.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbMth.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbSpd.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbLook.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbBody.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.boxSkin.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbHot.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbDefn.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbXfactor.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbConvert.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbRun.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbErr.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbThrow.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.boxPSkin.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPOp.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPOp7.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPOp6.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPOp5.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPOp4.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPBc0.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPBc1.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPBc2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPBc3.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPBc4.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPWType.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPWTypeApp.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPVa.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPVe.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPVs.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPCtrl.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPSpin.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPSprt.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPRise.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPFeint.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPMove.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPTSpd.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPMijime.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPRP.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPTimePitch.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPFreq.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPAiming.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPM2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPTurn.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPTenkawariAll.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPCombo.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbPCool.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbAiDir.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbNogoche.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbHiki.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbWhip.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbShin.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbSp.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbCreaz.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbReac.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbNero.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbIkari.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbBp.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbFocus.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbBatBatt.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbFirst.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbLift.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbModifier.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbSp2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbNervous.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.pm2cbModifier2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTuran.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTBunqiki.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTPosi.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTWaza.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTSystem.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTColor.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter1.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter3.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter4.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter5.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox2.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox3.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox4.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox5.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.positionComboBox6.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter6.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter7.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter8.SelectedIndex = Int32.Parse( reader.ReadLine() );
+				this.cbTMeter9.SelectedIndex = Int32.Parse( reader.ReadLine() );
 
 				this.cbPNoDep.Checked = Int32.Parse( reader.ReadLine() ) == 1;
 				this.cbPSlid.Checked = Int32.Parse( reader.ReadLine() ) == 1;
