@@ -40,7 +40,7 @@ namespace App.Presets
             this.modeMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.modeMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.modeMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ca = new System.Windows.Forms.TabControl();
+            this.tabControl = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabPage3 = new System.Windows.Forms.TabPage();
@@ -55,10 +55,10 @@ namespace App.Presets
             this.textBox7 = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.textBox5 = new System.Windows.Forms.TextBox();
-            this.dh = new System.Windows.Forms.Label();
+            this.speedGradeLabel = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.textBox6 = new System.Windows.Forms.TextBox();
-            this.dg = new System.Windows.Forms.Label();
+            this.powerGradeLabel = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.mainPositionComboBox = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
@@ -117,23 +117,23 @@ namespace App.Presets
             this.numBody = new System.Windows.Forms.NumericUpDown();
             this.label35 = new System.Windows.Forms.Label();
             this.cbHot = new System.Windows.Forms.ComboBox();
-            this.bi = new System.Windows.Forms.Label();
+            this.hotGradeLabel = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
             this.cbDefn = new System.Windows.Forms.ComboBox();
-            this.be = new System.Windows.Forms.Label();
+            this.defnGradeLabel = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
             this.cbXfactor = new System.Windows.Forms.ComboBox();
             this.label38 = new System.Windows.Forms.Label();
             this.cbConvert = new System.Windows.Forms.ComboBox();
             this.label39 = new System.Windows.Forms.Label();
             this.cbRun = new System.Windows.Forms.ComboBox();
-            this.bg = new System.Windows.Forms.Label();
+            this.runGradeLabel = new System.Windows.Forms.Label();
             this.label40 = new System.Windows.Forms.Label();
             this.cbErr = new System.Windows.Forms.ComboBox();
-            this.bd = new System.Windows.Forms.Label();
+            this.errGradeLabel = new System.Windows.Forms.Label();
             this.label41 = new System.Windows.Forms.Label();
             this.cbThrow = new System.Windows.Forms.ComboBox();
-            this.bf = new System.Windows.Forms.Label();
+            this.throwGradeLabel = new System.Windows.Forms.Label();
             this.label42 = new System.Windows.Forms.Label();
             this.cbPBc2 = new System.Windows.Forms.ComboBox();
             this.label43 = new System.Windows.Forms.Label();
@@ -156,7 +156,7 @@ namespace App.Presets
             this.cbPOp4 = new System.Windows.Forms.ComboBox();
             this.label52 = new System.Windows.Forms.Label();
             this.textBox4 = new System.Windows.Forms.TextBox();
-            this.bh = new System.Windows.Forms.Label();
+            this.pitchValueGradeLabel = new System.Windows.Forms.Label();
             this.label53 = new System.Windows.Forms.Label();
             this.txtMove = new System.Windows.Forms.TextBox();
             this.label54 = new System.Windows.Forms.Label();
@@ -421,7 +421,7 @@ namespace App.Presets
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.menuStrip1.SuspendLayout();
-            this.ca.SuspendLayout();
+            this.tabControl.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
@@ -529,17 +529,17 @@ namespace App.Presets
             this.modeMenuItem6.Text = "Pawagacha";
             this.modeMenuItem6.Click += new System.EventHandler(this.SelectExclusiveMenuItem);
             // 
-            // ca
+            // tabControl
             // 
-            this.ca.Controls.Add(this.tabPage1);
-            this.ca.Controls.Add(this.tabPage2);
-            this.ca.Controls.Add(this.tabPage3);
-            this.ca.Controls.Add(this.tabPage4);
-            this.ca.Location = new System.Drawing.Point(12, 27);
-            this.ca.Name = "ca";
-            this.ca.SelectedIndex = 0;
-            this.ca.Size = new System.Drawing.Size(1016, 460);
-            this.ca.TabIndex = 1;
+            this.tabControl.Controls.Add(this.tabPage1);
+            this.tabControl.Controls.Add(this.tabPage2);
+            this.tabControl.Controls.Add(this.tabPage3);
+            this.tabControl.Controls.Add(this.tabPage4);
+            this.tabControl.Location = new System.Drawing.Point(12, 27);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new System.Drawing.Size(1016, 460);
+            this.tabControl.TabIndex = 1;
             // 
             // tabPage1
             // 
@@ -553,10 +553,10 @@ namespace App.Presets
             this.tabPage1.Controls.Add(this.textBox7);
             this.tabPage1.Controls.Add(this.label5);
             this.tabPage1.Controls.Add(this.textBox5);
-            this.tabPage1.Controls.Add(this.dh);
+            this.tabPage1.Controls.Add(this.speedGradeLabel);
             this.tabPage1.Controls.Add(this.label6);
             this.tabPage1.Controls.Add(this.textBox6);
-            this.tabPage1.Controls.Add(this.dg);
+            this.tabPage1.Controls.Add(this.powerGradeLabel);
             this.tabPage1.Controls.Add(this.label7);
             this.tabPage1.Controls.Add(this.mainPositionComboBox);
             this.tabPage1.Controls.Add(this.label8);
@@ -615,23 +615,23 @@ namespace App.Presets
             this.tabPage1.Controls.Add(this.numBody);
             this.tabPage1.Controls.Add(this.label35);
             this.tabPage1.Controls.Add(this.cbHot);
-            this.tabPage1.Controls.Add(this.bi);
+            this.tabPage1.Controls.Add(this.hotGradeLabel);
             this.tabPage1.Controls.Add(this.label36);
             this.tabPage1.Controls.Add(this.cbDefn);
-            this.tabPage1.Controls.Add(this.be);
+            this.tabPage1.Controls.Add(this.defnGradeLabel);
             this.tabPage1.Controls.Add(this.label37);
             this.tabPage1.Controls.Add(this.cbXfactor);
             this.tabPage1.Controls.Add(this.label38);
             this.tabPage1.Controls.Add(this.cbConvert);
             this.tabPage1.Controls.Add(this.label39);
             this.tabPage1.Controls.Add(this.cbRun);
-            this.tabPage1.Controls.Add(this.bg);
+            this.tabPage1.Controls.Add(this.runGradeLabel);
             this.tabPage1.Controls.Add(this.label40);
             this.tabPage1.Controls.Add(this.cbErr);
-            this.tabPage1.Controls.Add(this.bd);
+            this.tabPage1.Controls.Add(this.errGradeLabel);
             this.tabPage1.Controls.Add(this.label41);
             this.tabPage1.Controls.Add(this.cbThrow);
-            this.tabPage1.Controls.Add(this.bf);
+            this.tabPage1.Controls.Add(this.throwGradeLabel);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -723,14 +723,14 @@ namespace App.Presets
             this.textBox5.Text = "0";
             this.textBox5.TextChanged += new System.EventHandler(this.UpdateSpeedGrade);
             // 
-            // dh
+            // speedGradeLabel
             // 
-            this.dh.AutoSize = true;
-            this.dh.Location = new System.Drawing.Point(992, 12);
-            this.dh.Name = "dh";
-            this.dh.Size = new System.Drawing.Size(7, 12);
-            this.dh.TabIndex = 10;
-            this.dh.Text = "G";
+            this.speedGradeLabel.AutoSize = true;
+            this.speedGradeLabel.Location = new System.Drawing.Point(992, 12);
+            this.speedGradeLabel.Name = "speedGradeLabel";
+            this.speedGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.speedGradeLabel.TabIndex = 10;
+            this.speedGradeLabel.Text = "G";
             // 
             // label6
             // 
@@ -750,14 +750,14 @@ namespace App.Presets
             this.textBox6.Text = "0";
             this.textBox6.TextChanged += new System.EventHandler(this.UpdatePowerGrade);
             // 
-            // dg
+            // powerGradeLabel
             // 
-            this.dg.AutoSize = true;
-            this.dg.Location = new System.Drawing.Point(192, 36);
-            this.dg.Name = "dg";
-            this.dg.Size = new System.Drawing.Size(7, 12);
-            this.dg.TabIndex = 13;
-            this.dg.Text = "G";
+            this.powerGradeLabel.AutoSize = true;
+            this.powerGradeLabel.Location = new System.Drawing.Point(192, 36);
+            this.powerGradeLabel.Name = "powerGradeLabel";
+            this.powerGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.powerGradeLabel.TabIndex = 13;
+            this.powerGradeLabel.Text = "G";
             // 
             // label7
             // 
@@ -1798,16 +1798,16 @@ namespace App.Presets
             this.cbHot.Name = "cbHot";
             this.cbHot.Size = new System.Drawing.Size(72, 20);
             this.cbHot.TabIndex = 71;
-            this.cbHot.SelectedIndexChanged += new System.EventHandler(this.UpdateBattingGradeLabel);
+            this.cbHot.SelectedIndexChanged += new System.EventHandler(this.UpdateHotGrade);
             // 
-            // bi
+            // hotGradeLabel
             // 
-            this.bi.AutoSize = true;
-            this.bi.Location = new System.Drawing.Point(992, 156);
-            this.bi.Name = "bi";
-            this.bi.Size = new System.Drawing.Size(7, 12);
-            this.bi.TabIndex = 72;
-            this.bi.Text = "G";
+            this.hotGradeLabel.AutoSize = true;
+            this.hotGradeLabel.Location = new System.Drawing.Point(992, 156);
+            this.hotGradeLabel.Name = "hotGradeLabel";
+            this.hotGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.hotGradeLabel.TabIndex = 72;
+            this.hotGradeLabel.Text = "G";
             // 
             // label36
             // 
@@ -1842,16 +1842,16 @@ namespace App.Presets
             this.cbDefn.Name = "cbDefn";
             this.cbDefn.Size = new System.Drawing.Size(72, 20);
             this.cbDefn.TabIndex = 74;
-            this.cbDefn.SelectedIndexChanged += new System.EventHandler(this.UpdateFourthBattingGradeLabel);
+            this.cbDefn.SelectedIndexChanged += new System.EventHandler(this.UpdateDefnGrade);
             // 
-            // be
+            // defnGradeLabel
             // 
-            this.be.AutoSize = true;
-            this.be.Location = new System.Drawing.Point(192, 180);
-            this.be.Name = "be";
-            this.be.Size = new System.Drawing.Size(7, 12);
-            this.be.TabIndex = 75;
-            this.be.Text = "G";
+            this.defnGradeLabel.AutoSize = true;
+            this.defnGradeLabel.Location = new System.Drawing.Point(192, 180);
+            this.defnGradeLabel.Name = "defnGradeLabel";
+            this.defnGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.defnGradeLabel.TabIndex = 75;
+            this.defnGradeLabel.Text = "G";
             // 
             // label37
             // 
@@ -1954,16 +1954,16 @@ namespace App.Presets
             this.cbRun.Name = "cbRun";
             this.cbRun.Size = new System.Drawing.Size(72, 20);
             this.cbRun.TabIndex = 81;
-            this.cbRun.SelectedIndexChanged += new System.EventHandler(this.UpdateSecondBattingGradeLabel);
+            this.cbRun.SelectedIndexChanged += new System.EventHandler(this.UpdateRunGrade);
             // 
-            // bg
+            // runGradeLabel
             // 
-            this.bg.AutoSize = true;
-            this.bg.Location = new System.Drawing.Point(792, 180);
-            this.bg.Name = "bg";
-            this.bg.Size = new System.Drawing.Size(7, 12);
-            this.bg.TabIndex = 82;
-            this.bg.Text = "G";
+            this.runGradeLabel.AutoSize = true;
+            this.runGradeLabel.Location = new System.Drawing.Point(792, 180);
+            this.runGradeLabel.Name = "runGradeLabel";
+            this.runGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.runGradeLabel.TabIndex = 82;
+            this.runGradeLabel.Text = "G";
             // 
             // label40
             // 
@@ -1998,16 +1998,16 @@ namespace App.Presets
             this.cbErr.Name = "cbErr";
             this.cbErr.Size = new System.Drawing.Size(72, 20);
             this.cbErr.TabIndex = 84;
-            this.cbErr.SelectedIndexChanged += new System.EventHandler(this.UpdateFifthBattingGradeLabel);
+            this.cbErr.SelectedIndexChanged += new System.EventHandler(this.UpdateErrGrade);
             // 
-            // bd
+            // errGradeLabel
             // 
-            this.bd.AutoSize = true;
-            this.bd.Location = new System.Drawing.Point(992, 180);
-            this.bd.Name = "bd";
-            this.bd.Size = new System.Drawing.Size(7, 12);
-            this.bd.TabIndex = 85;
-            this.bd.Text = "G";
+            this.errGradeLabel.AutoSize = true;
+            this.errGradeLabel.Location = new System.Drawing.Point(992, 180);
+            this.errGradeLabel.Name = "errGradeLabel";
+            this.errGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.errGradeLabel.TabIndex = 85;
+            this.errGradeLabel.Text = "G";
             // 
             // label41
             // 
@@ -2042,16 +2042,16 @@ namespace App.Presets
             this.cbThrow.Name = "cbThrow";
             this.cbThrow.Size = new System.Drawing.Size(72, 20);
             this.cbThrow.TabIndex = 87;
-            this.cbThrow.SelectedIndexChanged += new System.EventHandler(this.UpdateThirdBattingGradeLabel);
+            this.cbThrow.SelectedIndexChanged += new System.EventHandler(this.UpdateThrowGrade);
             // 
-            // bf
+            // throwGradeLabel
             // 
-            this.bf.AutoSize = true;
-            this.bf.Location = new System.Drawing.Point(192, 204);
-            this.bf.Name = "bf";
-            this.bf.Size = new System.Drawing.Size(7, 12);
-            this.bf.TabIndex = 88;
-            this.bf.Text = "G";
+            this.throwGradeLabel.AutoSize = true;
+            this.throwGradeLabel.Location = new System.Drawing.Point(192, 204);
+            this.throwGradeLabel.Name = "throwGradeLabel";
+            this.throwGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.throwGradeLabel.TabIndex = 88;
+            this.throwGradeLabel.Text = "G";
             // 
             // tabPage2
             // 
@@ -2077,7 +2077,7 @@ namespace App.Presets
             this.tabPage2.Controls.Add(this.cbPOp4);
             this.tabPage2.Controls.Add(this.label52);
             this.tabPage2.Controls.Add(this.textBox4);
-            this.tabPage2.Controls.Add(this.bh);
+            this.tabPage2.Controls.Add(this.pitchValueGradeLabel);
             this.tabPage2.Controls.Add(this.label53);
             this.tabPage2.Controls.Add(this.txtMove);
             this.tabPage2.Controls.Add(this.label54);
@@ -2503,14 +2503,14 @@ namespace App.Presets
             this.textBox4.Text = "0";
             this.textBox4.TextChanged += new System.EventHandler(this.UpdatePitchValueGrade);
             // 
-            // bh
+            // pitchValueGradeLabel
             // 
-            this.bh.AutoSize = true;
-            this.bh.Location = new System.Drawing.Point(192, 60);
-            this.bh.Name = "bh";
-            this.bh.Size = new System.Drawing.Size(7, 12);
-            this.bh.TabIndex = 22;
-            this.bh.Text = "G";
+            this.pitchValueGradeLabel.AutoSize = true;
+            this.pitchValueGradeLabel.Location = new System.Drawing.Point(192, 60);
+            this.pitchValueGradeLabel.Name = "pitchValueGradeLabel";
+            this.pitchValueGradeLabel.Size = new System.Drawing.Size(7, 12);
+            this.pitchValueGradeLabel.TabIndex = 22;
+            this.pitchValueGradeLabel.Text = "G";
             // 
             // label53
             // 
@@ -5671,7 +5671,7 @@ namespace App.Presets
             this.ClientSize = new System.Drawing.Size(1040, 528);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
-            this.Controls.Add(this.ca);
+            this.Controls.Add(this.tabControl);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "CharCodeForm";
@@ -5679,7 +5679,7 @@ namespace App.Presets
             this.Load += new System.EventHandler(this.HandleNoOp);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.ca.ResumeLayout(false);
+            this.tabControl.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.tabPage2.ResumeLayout(false);
@@ -5711,7 +5711,7 @@ namespace App.Presets
         private System.Windows.Forms.ToolStripMenuItem modeMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem modeMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem modeMenuItem6;
-        private System.Windows.Forms.TabControl ca;
+        private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TabPage tabPage3;
@@ -5726,10 +5726,10 @@ namespace App.Presets
         private System.Windows.Forms.TextBox textBox7;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox textBox5;
-        private System.Windows.Forms.Label dh;
+        private System.Windows.Forms.Label speedGradeLabel;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox textBox6;
-        private System.Windows.Forms.Label dg;
+        private System.Windows.Forms.Label powerGradeLabel;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.ComboBox mainPositionComboBox;
         private System.Windows.Forms.Label label8;
@@ -5788,23 +5788,23 @@ namespace App.Presets
         private System.Windows.Forms.NumericUpDown numBody;
         private System.Windows.Forms.Label label35;
         private System.Windows.Forms.ComboBox cbHot;
-        private System.Windows.Forms.Label bi;
+        private System.Windows.Forms.Label hotGradeLabel;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.ComboBox cbDefn;
-        private System.Windows.Forms.Label be;
+        private System.Windows.Forms.Label defnGradeLabel;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.ComboBox cbXfactor;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.ComboBox cbConvert;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.ComboBox cbRun;
-        private System.Windows.Forms.Label bg;
+        private System.Windows.Forms.Label runGradeLabel;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.ComboBox cbErr;
-        private System.Windows.Forms.Label bd;
+        private System.Windows.Forms.Label errGradeLabel;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.ComboBox cbThrow;
-        private System.Windows.Forms.Label bf;
+        private System.Windows.Forms.Label throwGradeLabel;
         private System.Windows.Forms.Label label42;
         private System.Windows.Forms.ComboBox cbPBc2;
         private System.Windows.Forms.Label label43;
@@ -5827,7 +5827,7 @@ namespace App.Presets
         private System.Windows.Forms.ComboBox cbPOp4;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.TextBox textBox4;
-        private System.Windows.Forms.Label bh;
+        private System.Windows.Forms.Label pitchValueGradeLabel;
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.TextBox txtMove;
         private System.Windows.Forms.Label label54;

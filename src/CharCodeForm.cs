@@ -512,28 +512,28 @@ namespace App.Presets {
         /// steps: 1–3 G, 4–5 F, 6–7 E, 8–9 D, 10–11 C, 12–13 B, and 14 and up A. With nothing
         /// selected (-1) the value is 0, which grades G.
         /// </summary>
-        private void UpdateBattingGradeLabel(object sender, EventArgs e) {
+        private void UpdateHotGrade(object sender, EventArgs e) {
             int level = cbHot.SelectedIndex + 1;
             if (level >= 14) {
-                bi.Text = "A";
+                hotGradeLabel.Text = "A";
             }
             else if (level >= 12) {
-                bi.Text = "B";
+                hotGradeLabel.Text = "B";
             }
             else if (level >= 10) {
-                bi.Text = "C";
+                hotGradeLabel.Text = "C";
             }
             else if (level >= 8) {
-                bi.Text = "D";
+                hotGradeLabel.Text = "D";
             }
             else if (level >= 6) {
-                bi.Text = "E";
+                hotGradeLabel.Text = "E";
             }
             else if (level >= 4) {
-                bi.Text = "F";
+                hotGradeLabel.Text = "F";
             }
             else {
-                bi.Text = "G";
+                hotGradeLabel.Text = "G";
             }
         }
         /// <summary>
@@ -548,137 +548,137 @@ namespace App.Presets {
             }
             catch { }
             if (value >= 140) {
-                bh.Text = "A";
+                pitchValueGradeLabel.Text = "A";
             }
             else if (value >= 110) {
-                bh.Text = "B";
+                pitchValueGradeLabel.Text = "B";
             }
             else if (value >= 95) {
-                bh.Text = "C";
+                pitchValueGradeLabel.Text = "C";
             }
             else if (value >= 80) {
-                bh.Text = "D";
+                pitchValueGradeLabel.Text = "D";
             }
             else if (value >= 65) {
-                bh.Text = "E";
+                pitchValueGradeLabel.Text = "E";
             }
             else if (value >= 30) {
-                bh.Text = "F";
+                pitchValueGradeLabel.Text = "F";
             }
             else {
-                bh.Text = "G";
+                pitchValueGradeLabel.Text = "G";
             }
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from cbRun and shown in bg.
+        /// Same scale as UpdateHotGrade, read from cbRun and shown in runGradeLabel.
         /// </summary>
-        private void UpdateSecondBattingGradeLabel(object sender, EventArgs e) {
+        private void UpdateRunGrade(object sender, EventArgs e) {
             int level = cbRun.SelectedIndex + 1;
             if (level >= 14) {
-                bg.Text = "A";
+                runGradeLabel.Text = "A";
             }
             else if (level >= 12) {
-                bg.Text = "B";
+                runGradeLabel.Text = "B";
             }
             else if (level >= 10) {
-                bg.Text = "C";
+                runGradeLabel.Text = "C";
             }
             else if (level >= 8) {
-                bg.Text = "D";
+                runGradeLabel.Text = "D";
             }
             else if (level >= 6) {
-                bg.Text = "E";
+                runGradeLabel.Text = "E";
             }
             else if (level >= 4) {
-                bg.Text = "F";
+                runGradeLabel.Text = "F";
             }
             else {
-                bg.Text = "G";
+                runGradeLabel.Text = "G";
             }
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from cbThrow and shown in bf.
+        /// Same scale as UpdateHotGrade, read from cbThrow and shown in throwGradeLabel.
         /// </summary>
-        private void UpdateThirdBattingGradeLabel(object sender, EventArgs e) {
+        private void UpdateThrowGrade(object sender, EventArgs e) {
             int level = cbThrow.SelectedIndex + 1;
             if (level >= 14) {
-                bf.Text = "A";
+                throwGradeLabel.Text = "A";
             }
             else if (level >= 12) {
-                bf.Text = "B";
+                throwGradeLabel.Text = "B";
             }
             else if (level >= 10) {
-                bf.Text = "C";
+                throwGradeLabel.Text = "C";
             }
             else if (level >= 8) {
-                bf.Text = "D";
+                throwGradeLabel.Text = "D";
             }
             else if (level >= 6) {
-                bf.Text = "E";
+                throwGradeLabel.Text = "E";
             }
             else if (level >= 4) {
-                bf.Text = "F";
+                throwGradeLabel.Text = "F";
             }
             else {
-                bf.Text = "G";
+                throwGradeLabel.Text = "G";
             }
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from cbDefn and shown in be.
+        /// Same scale as UpdateHotGrade, read from cbDefn and shown in defnGradeLabel.
         /// </summary>
-        private void UpdateFourthBattingGradeLabel(object sender, EventArgs e) {
+        private void UpdateDefnGrade(object sender, EventArgs e) {
             int level = cbDefn.SelectedIndex + 1;
             if (level >= 14) {
-                be.Text = "A";
+                defnGradeLabel.Text = "A";
             }
             else if (level >= 12) {
-                be.Text = "B";
+                defnGradeLabel.Text = "B";
             }
             else if (level >= 10) {
-                be.Text = "C";
+                defnGradeLabel.Text = "C";
             }
             else if (level >= 8) {
-                be.Text = "D";
+                defnGradeLabel.Text = "D";
             }
             else if (level >= 6) {
-                be.Text = "E";
+                defnGradeLabel.Text = "E";
             }
             else if (level >= 4) {
-                be.Text = "F";
+                defnGradeLabel.Text = "F";
             }
             else {
-                be.Text = "G";
+                defnGradeLabel.Text = "G";
             }
         }
 
         /// <summary>
-        /// Same scale as UpdateBattingGradeLabel, read from cbErr and shown in bd.
+        /// Same scale as UpdateHotGrade, read from cbErr and shown in errGradeLabel.
         /// </summary>
-        private void UpdateFifthBattingGradeLabel(object sender, EventArgs e) {
+        private void UpdateErrGrade(object sender, EventArgs e) {
             int level = cbErr.SelectedIndex + 1;
             if (level >= 14) {
-                bd.Text = "A";
+                errGradeLabel.Text = "A";
             }
             else if (level >= 12) {
-                bd.Text = "B";
+                errGradeLabel.Text = "B";
             }
             else if (level >= 10) {
-                bd.Text = "C";
+                errGradeLabel.Text = "C";
             }
             else if (level >= 8) {
-                bd.Text = "D";
+                errGradeLabel.Text = "D";
             }
             else if (level >= 6) {
-                bd.Text = "E";
+                errGradeLabel.Text = "E";
             }
             else if (level >= 4) {
-                bd.Text = "F";
+                errGradeLabel.Text = "F";
             }
             else {
-                bd.Text = "G";
+                errGradeLabel.Text = "G";
             }
         }
 
@@ -693,25 +693,25 @@ namespace App.Presets {
             }
             catch { }
             if (value >= 180) {
-                dh.Text = "A";
+                speedGradeLabel.Text = "A";
             }
             else if (value >= 155) {
-                dh.Text = "B";
+                speedGradeLabel.Text = "B";
             }
             else if (value >= 135) {
-                dh.Text = "C";
+                speedGradeLabel.Text = "C";
             }
             else if (value >= 120) {
-                dh.Text = "D";
+                speedGradeLabel.Text = "D";
             }
             else if (value >= 110) {
-                dh.Text = "E";
+                speedGradeLabel.Text = "E";
             }
             else if (value >= 100) {
-                dh.Text = "F";
+                speedGradeLabel.Text = "F";
             }
             else {
-                dh.Text = "G";
+                speedGradeLabel.Text = "G";
             }
         }
 
@@ -726,25 +726,25 @@ namespace App.Presets {
             }
             catch { }
             if (value >= 150) {
-                dg.Text = "A";
+                powerGradeLabel.Text = "A";
             }
             else if (value >= 110) {
-                dg.Text = "B";
+                powerGradeLabel.Text = "B";
             }
             else if (value >= 80) {
-                dg.Text = "C";
+                powerGradeLabel.Text = "C";
             }
             else if (value >= 60) {
-                dg.Text = "D";
+                powerGradeLabel.Text = "D";
             }
             else if (value >= 30) {
-                dg.Text = "E";
+                powerGradeLabel.Text = "E";
             }
             else if (value >= 15) {
-                dg.Text = "F";
+                powerGradeLabel.Text = "F";
             }
             else {
-                dg.Text = "G";
+                powerGradeLabel.Text = "G";
             }
         }
 
@@ -770,7 +770,7 @@ namespace App.Presets {
             // printed as a whole.
             AppendCodeListings();
 
-            ca.SelectedIndex = 2;
+            tabControl.SelectedIndex = 2;
 
             codeTextBox.Focus();
             codeTextBox.ScrollToCaret();

@@ -15,7 +15,7 @@ namespace App.Tests
         {
             using (var d = new FormDriver())
             {
-                Assert.Equal(4, d.Get<TabControl>("ca").TabPages.Count);
+                Assert.Equal(4, d.Get<TabControl>("tabControl").TabPages.Count);
                 Assert.True(d.Get<ToolStripMenuItem>("modeMenuItem6").Checked);
                 Assert.Equal("-.---", d.Text("txtRec").Text);
                 Assert.Equal("--.--", d.Text("txtStm").Text);
@@ -42,7 +42,7 @@ namespace App.Tests
                 Assert.Equal(7, FormDriver.Value(listing, 0x016931DC));
                 Assert.Equal(0x10, FormDriver.Value(listing, 0x016931DD));
                 Assert.Equal(0, FormDriver.Value(listing, 0x01693240));
-                Assert.Equal(2, d.Get<TabControl>("ca").SelectedIndex);
+                Assert.Equal(2, d.Get<TabControl>("tabControl").SelectedIndex);
 
                 // A character that is not in the table is written as 0, as the padding is.
                 d.Text("nameTextBox").Text = "野Aア";
@@ -168,15 +168,15 @@ namespace App.Tests
             using (var d = new FormDriver())
             {
                 d.Combo("cbHot").SelectedIndex = 13;
-                Assert.Equal("A", d.Get<Label>("bi").Text);
+                Assert.Equal("A", d.Get<Label>("hotGradeLabel").Text);
                 d.Text("textBox4").Text = "100";
-                Assert.Equal("C", d.Get<Label>("bh").Text);
+                Assert.Equal("C", d.Get<Label>("pitchValueGradeLabel").Text);
                 d.Text("textBox5").Text = "150";
-                Assert.Equal("C", d.Get<Label>("dh").Text);
+                Assert.Equal("C", d.Get<Label>("speedGradeLabel").Text);
                 d.Text("textBox6").Text = "70";
-                Assert.Equal("D", d.Get<Label>("dg").Text);
+                Assert.Equal("D", d.Get<Label>("powerGradeLabel").Text);
                 d.Text("textBox6").Text = "abc";
-                Assert.Equal("G", d.Get<Label>("dg").Text);
+                Assert.Equal("G", d.Get<Label>("powerGradeLabel").Text);
             }
         }
 
