@@ -825,7 +825,7 @@ void OnPitchTypeChanged(object sender, EventArgs e)
 	}
 }
 
-private void SyncSecondSelector(object sender, EventArgs e)
+private void CopyPSpeedSubToPSpeed(object sender, EventArgs e)
 {
 	// Comparing first means a change made by the twin handler comes back as a no-op instead of
 	// setting the index again.
@@ -835,7 +835,7 @@ private void SyncSecondSelector(object sender, EventArgs e)
 	}
 }
 
-private void SyncFirstSelector(object sender, EventArgs e)
+private void CopyPSpeedToPSpeedSub(object sender, EventArgs e)
 {
 	if( cbPSpeed.SelectedIndex != cbPSpeedSub.SelectedIndex )
 	{

@@ -784,7 +784,7 @@ namespace App.Presets
             this.mainPositionComboBox.Name = "mainPositionComboBox";
             this.mainPositionComboBox.Size = new System.Drawing.Size(72, 20);
             this.mainPositionComboBox.TabIndex = 15;
-            this.mainPositionComboBox.SelectedIndexChanged += new System.EventHandler(this.PopulateSlotLists);
+            this.mainPositionComboBox.SelectedIndexChanged += new System.EventHandler(this.PopulatePositionLists);
             // 
             // label8
             // 
@@ -2987,7 +2987,7 @@ namespace App.Presets
             this.cbPSpeed.Name = "cbPSpeed";
             this.cbPSpeed.Size = new System.Drawing.Size(72, 20);
             this.cbPSpeed.TabIndex = 50;
-            this.cbPSpeed.SelectedIndexChanged += new System.EventHandler(this.SyncFirstSelector);
+            this.cbPSpeed.SelectedIndexChanged += new System.EventHandler(this.CopyPSpeedToPSpeedSub);
             // 
             // label67
             // 
@@ -3011,7 +3011,7 @@ namespace App.Presets
             this.cbPSpeedSub.Name = "cbPSpeedSub";
             this.cbPSpeedSub.Size = new System.Drawing.Size(72, 20);
             this.cbPSpeedSub.TabIndex = 52;
-            this.cbPSpeedSub.SelectedIndexChanged += new System.EventHandler(this.SyncSecondSelector);
+            this.cbPSpeedSub.SelectedIndexChanged += new System.EventHandler(this.CopyPSpeedSubToPSpeed);
             // 
             // label68
             // 

@@ -7,7 +7,7 @@ using System.Text;
 namespace App.Presets {
 	public partial class CharCodeForm : System.Windows.Forms.Form	{
 
-		private void PopulateSlotLists(object sender , EventArgs e ) {
+		private void PopulatePositionLists(object sender , EventArgs e ) {
 
 			// ----- 各ポジションの欄を作り直す -----
 
