@@ -856,10 +856,10 @@ private void FilterInputText(object sender, EventArgs e)
 	{
 	string s = txtPass.Text;
 	// Only the first 8 characters of the input are examined. Characters that are not keys of
-	// charNibbleMap are dropped, so the result can be shorter than 8.
+	// charCodeTable are dropped, so the result can be shorter than 8.
 	for( int i = 0; i < System.Math.Min(s.Length, 8); i++ )
 	{
-		if( charNibbleMap.ContainsKey(s[i]) )
+		if( charCodeTable.ContainsKey(s[i]) )
 		{
 			txtRes.AppendText(s[i].ToString());
 		}

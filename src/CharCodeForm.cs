@@ -20,10 +20,10 @@ namespace App.Presets {
         private Dictionary<int, int> pitcherCodes = new Dictionary<int, int>();
 
         /// <summary>
-        /// BuildFielderCodes looks up every name character here. A character with no entry throws
-        /// KeyNotFoundException and stops generation.
+        /// BuildFielderCodes looks up every name character here. A character with no entry is
+        /// written as 0, as the padding is.
         /// </summary>
-        private Dictionary<char, int> charNibbleMap = new Dictionary<char, int>();
+        private Dictionary<char, int> charCodeTable = new Dictionary<char, int>();
 
         /// <summary>
         /// Keys 1–130 map to distinct values in 0–130, and 127 is never produced. Key 0 maps to -1,
@@ -906,7 +906,7 @@ namespace App.Presets {
                         // high byte at the odd one; for example, a code of 0x1234 gives 0x34 and
                         // 0x12.
                         // A character that is not in the table keeps 0, as the padding does.
-                        charNibbleMap.TryGetValue(name[i], out code);
+                        charCodeTable.TryGetValue(name[i], out code);
                     }
                     int highByte = code / 256;
                     int lowByte = code % 256;
